@@ -128,7 +128,7 @@ namespace BRITETO.PrinterSetting
             {
                 if (bytes[i] < 0 || bytes[i] > 128)
                 {
-                    MessageBox.Show(PrinterConfigure.ResourceMine.BTPWDeError);
+                    MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.BTPWDeError);
                     return false;
                 }
             }
@@ -159,7 +159,7 @@ namespace BRITETO.PrinterSetting
                         printer.WriteData(cmd, cmd.Length);
                         System.Threading.Thread.Sleep(500);
                         pg.DoActive(PrinterGDS.DO_reset_printer);
-                        MessageBox.Show(PrinterConfigure.ResourceMine.SavingSettingOK);
+                        MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.SavingSettingOK);
                     }
                     else
                     {
@@ -168,14 +168,14 @@ namespace BRITETO.PrinterSetting
                             ///有这个命令的统一发这个命令还原参数
                             pg.DoActive(PrinterGDS.DO_bt_para_reset);
                             if (!GlobalConst.IsbtnSetBTFunctionRS.Contains("," + printer.ModelName + ","))
-                                MessageBox.Show(PrinterConfigure.ResourceMine.SavingSettingOK);
+                                MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.SavingSettingOK);
                         }
 
                         if (GlobalConst.IsbtnSetBTFunctionRS.Contains("," + printer.ModelName + ",") && sender != btnGetVer)
                         {
                             ///单RS422的蓝牙,需要发命令RESET_PRINT
                             pg.DoActive(PrinterGDS.DO_reset_printer);
-                            MessageBox.Show(PrinterConfigure.ResourceMine.ivheus2f9);
+                            MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.ivheus2f9);
                         }
                         ///掩码的设置不参于还原命令,此参数需要断电才有效
                     }
@@ -228,13 +228,13 @@ namespace BRITETO.PrinterSetting
                         ///一些设置需要发一次存储参数命令,这样掉电也会有效
                         if (GlobalConst.IsbtnSetBTFunctionSave.Contains("," + printer.ModelName + ","))
                             pg.DoActive(PrinterGDS.DO_save_param);
-                        MessageBox.Show(PrinterConfigure.ResourceMine.SavingSettingOK);
+                        MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.SavingSettingOK);
                     }
                     else
                     {
                         ///单RS422的蓝牙,需要发命令RESET_PRINT
                         pg.DoActive(PrinterGDS.DO_reset_printer);
-                        MessageBox.Show(PrinterConfigure.ResourceMine.SettingsSuccess);
+                        MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.SettingsSuccess);
                     }
                 }
 
@@ -289,7 +289,7 @@ namespace BRITETO.PrinterSetting
         {
             if (txtPassword.Text.Trim().Length != 4)
             {
-                MessageBox.Show(PrinterConfigure.ResourceMine.BTPWD4Len);
+                MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.BTPWD4Len);
                 return;
             }
 

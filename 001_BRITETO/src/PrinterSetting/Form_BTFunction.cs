@@ -106,7 +106,7 @@ namespace BRITETO.PrinterSetting
 
                         if (!GlobalConst.IsbtnSetBTFunctionRS.Contains("," + printer.ModelName + ","))
                         {
-                            MessageBox.Show(PrinterConfigure.ResourceMine.SavingSettingOK);
+                            MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.SavingSettingOK);
                         }
                     }
 
@@ -114,7 +114,7 @@ namespace BRITETO.PrinterSetting
                         if (sender != this.btnGetVer)
                         {
                             pg.DoActive(PrinterGDS.DO_reset_printer);
-                            MessageBox.Show(PrinterConfigure.ResourceMine.ivheus2f9);
+                            MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.ivheus2f9);
                         }
                 }
                 else if (sender == this.btnIntoUpdate)
@@ -128,7 +128,7 @@ namespace BRITETO.PrinterSetting
                         buf = new byte[] { 0x1b, 0x1b, 0x0a };
                         this.printer.WriteData(buf, buf.Length);
                     }
-                    MessageBox.Show(PrinterConfigure.ResourceMine.r8u2s94f);
+                    MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.r8u2s94f);
                 }
                 else if (sender == this.btnSetMask)
                 {
@@ -193,12 +193,12 @@ namespace BRITETO.PrinterSetting
                         {
                             pg.DoActive(PrinterGDS.DO_save_param);
                         }
-                        MessageBox.Show(PrinterConfigure.ResourceMine.SavingSettingOK);
+                        MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.SavingSettingOK);
                     }
                     else
                     {
                         pg.DoActive(PrinterGDS.DO_reset_printer);
-                        MessageBox.Show(PrinterConfigure.ResourceMine.SettingsSuccess);
+                        MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.SettingsSuccess);
                     }
                 }
             }
@@ -418,17 +418,17 @@ namespace BRITETO.PrinterSetting
 			this.groupBox3.SuspendLayout();
 			base.SuspendLayout();
 			componentResourceManager.ApplyResources(this.btnGetVer, "btnGetVer");
-			this.btnGetVer.ImageKey = PrinterConfigure.ResourceMine.String1;
+			this.btnGetVer.ImageKey = BRITETO.Printer.PrinterConfigure.ResourceMine.String1;
 			this.btnGetVer.Name = "btnGetVer";
 			this.btnGetVer.UseVisualStyleBackColor = true;
 			this.btnGetVer.Click += new EventHandler(this.Do);
 			componentResourceManager.ApplyResources(this.btnRestorePara, "btnRestorePara");
-			this.btnRestorePara.ImageKey = PrinterConfigure.ResourceMine.String1;
+			this.btnRestorePara.ImageKey = BRITETO.Printer.PrinterConfigure.ResourceMine.String1;
 			this.btnRestorePara.Name = "btnRestorePara";
 			this.btnRestorePara.UseVisualStyleBackColor = true;
 			this.btnRestorePara.Click += new EventHandler(this.Do);
 			componentResourceManager.ApplyResources(this.btnIntoUpdate, "btnIntoUpdate");
-			this.btnIntoUpdate.ImageKey = PrinterConfigure.ResourceMine.String1;
+			this.btnIntoUpdate.ImageKey = BRITETO.Printer.PrinterConfigure.ResourceMine.String1;
 			this.btnIntoUpdate.Name = "btnIntoUpdate";
 			this.btnIntoUpdate.UseVisualStyleBackColor = true;
 			this.btnIntoUpdate.Click += new EventHandler(this.Do);
@@ -438,13 +438,13 @@ namespace BRITETO.PrinterSetting
 			this.groupBox1.Name = "groupBox1";
 			this.groupBox1.TabStop = false;
 			componentResourceManager.ApplyResources(this.label8, "label8");
-			this.label8.ImageKey = PrinterConfigure.ResourceMine.String1;
+			this.label8.ImageKey = BRITETO.Printer.PrinterConfigure.ResourceMine.String1;
 			this.label8.Name = "label8";
 			componentResourceManager.ApplyResources(this.txtMask, "txtMask");
 			this.txtMask.Name = "txtMask";
 			this.txtMask.Leave += new EventHandler(this.txtMask_Leave);
 			componentResourceManager.ApplyResources(this.btnSetMask, "btnSetMask");
-			this.btnSetMask.ImageKey = PrinterConfigure.ResourceMine.String1;
+			this.btnSetMask.ImageKey = BRITETO.Printer.PrinterConfigure.ResourceMine.String1;
 			this.btnSetMask.Name = "btnSetMask";
 			this.btnSetMask.UseVisualStyleBackColor = true;
 			this.btnSetMask.Click += new EventHandler(this.Do);
@@ -454,13 +454,13 @@ namespace BRITETO.PrinterSetting
 			this.groupBox8.Name = "groupBox8";
 			this.groupBox8.TabStop = false;
 			componentResourceManager.ApplyResources(this.rdbLFE, "rdbLFE");
-			this.rdbLFE.ImageKey = PrinterConfigure.ResourceMine.String1;
+			this.rdbLFE.ImageKey = BRITETO.Printer.PrinterConfigure.ResourceMine.String1;
 			this.rdbLFE.Name = "rdbLFE";
 			this.rdbLFE.TabStop = true;
 			this.rdbLFE.UseVisualStyleBackColor = true;
 			componentResourceManager.ApplyResources(this.rdbLFD, "rdbLFD");
 			this.rdbLFD.Checked = true;
-			this.rdbLFD.ImageKey = PrinterConfigure.ResourceMine.String1;
+			this.rdbLFD.ImageKey = BRITETO.Printer.PrinterConfigure.ResourceMine.String1;
 			this.rdbLFD.Name = "rdbLFD";
 			this.rdbLFD.TabStop = true;
 			this.rdbLFD.UseVisualStyleBackColor = true;
@@ -470,13 +470,13 @@ namespace BRITETO.PrinterSetting
 			this.groupBox2.Name = "groupBox2";
 			this.groupBox2.TabStop = false;
 			componentResourceManager.ApplyResources(this.radioButton1, "radioButton1");
-			this.radioButton1.ImageKey = PrinterConfigure.ResourceMine.String1;
+			this.radioButton1.ImageKey = BRITETO.Printer.PrinterConfigure.ResourceMine.String1;
 			this.radioButton1.Name = "radioButton1";
 			this.radioButton1.TabStop = true;
 			this.radioButton1.UseVisualStyleBackColor = true;
 			componentResourceManager.ApplyResources(this.radioButton2, "radioButton2");
 			this.radioButton2.Checked = true;
-			this.radioButton2.ImageKey = PrinterConfigure.ResourceMine.String1;
+			this.radioButton2.ImageKey = BRITETO.Printer.PrinterConfigure.ResourceMine.String1;
 			this.radioButton2.Name = "radioButton2";
 			this.radioButton2.TabStop = true;
 			this.radioButton2.UseVisualStyleBackColor = true;

@@ -1,0 +1,10 @@
+namespace BRITETO.ProvideBase
+{
+    public interface IProfile
+    {
+    }
+
+    public class BaseProfile : IProfile
+    {
+    }
+}
