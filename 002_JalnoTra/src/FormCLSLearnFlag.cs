@@ -43,7 +43,7 @@ namespace JalnoTra
             }
             catch (Exception f)
             {
-                CurrentProvider.ExceptionHandler.ProcessException(this, f);
+                CurrentError.ExceptionHandler.ProcessException(this, f);
             }
             finally
             {
@@ -66,7 +66,7 @@ namespace JalnoTra
             }
             catch (Exception f)
             {
-                CurrentProvider.ExceptionHandler.ProcessException(this, f);
+                CurrentError.ExceptionHandler.ProcessException(this, f);
             }
             finally
             {

@@ -494,7 +494,7 @@ namespace JalnoTra
                                 {
                                     new BRITETO.Printer.Settings.FormSetting_PM382_K(this.printer).ShowDialog();
                                 }
-                                else if (GlobalConst.FTN_ParameterSetting_ELGIN_i8.Contains(this.strPrinterName))
+                                else if (GlobalConst.FTN_ParameterSetting_LORVITEC_i8.Contains(this.strPrinterName))
                                 {
                                     new BRITETO.Printer.Settings.FormSetting_ELGIN_i8(this.printer).ShowDialog();
                                 }
@@ -616,13 +616,13 @@ namespace JalnoTra
                                 Program.isBRITETOPrinterTest = false;
                                 if (Program.isBRITETOPrinterTest)
                                 {
-                                    FormPrintText text = new FormPrintText(Program.isUS);
+                                    FormPrintTextTest text = new FormPrintTextTest { IsESC = this.printer.iWhichProtocol };
                                     text.SetPrinter(this.printer);
                                     text.ShowDialog();
                                 }
                                 else
                                 {
-                                    FormPrintText2 text2 = new FormPrintText2(Program.isUS);
+                                    FormPrintTextTest text2 = new FormPrintTextTest { IsESC = this.printer.iWhichProtocol };
                                     text2.SetPrinter(this.printer);
                                     text2.ShowDialog();
                                 }
@@ -650,8 +650,7 @@ namespace JalnoTra
                                         byte[] buf = new byte[] { 0x1b, 0x1b, 0x80, 1 };
                                         this.printer.WriteData(buf, 4);
                                     }
-                                    FormManageImages images = new FormManageImages();
-                                    images.SetPrinter(this.printer, false, this.printer.iWhichProtocol);
+                                    BRITETO.Printer.Settings.FormDownloadImages images = new BRITETO.Printer.Settings.FormDownloadImages(this.printer, false, this.printer.iWhichProtocol);
                                     images.ShowDialog();
                                     if (GlobalConst.StarProtocol.Contains(this.strPrinterName) && (oldProtocol == 1))
                                     {
@@ -764,7 +763,7 @@ namespace JalnoTra
             }
             catch (Exception ex)
             {
-                CurrentProvider.ExceptionHandler.ProcessException(this, ex);
+                CurrentError.ExceptionHandler.ProcessException(this, ex);
             }
             finally
             {
@@ -817,7 +816,7 @@ namespace JalnoTra
             }
             catch (Exception ex)
             {
-                CurrentProvider.ExceptionHandler.ProcessException(this, ex);
+                CurrentError.ExceptionHandler.ProcessException(this, ex);
             }
         }
 
@@ -883,7 +882,7 @@ namespace JalnoTra
 
         private void portErrorAction(EventArgs e)
         {
-            CurrentProvider.ExceptionHandler.ProcessException(this, new ExceptionData(new Exception(), this.communicate + e.ToString(), ExceptionAction.FailAction));
+            CurrentError.ExceptionHandler.ProcessException(this, new ExceptionData(new Exception(), this.communicate + e.ToString(), ExceptionAction.FailAction));
         }
 
         private void btnQuit_Click(object sender, EventArgs e)

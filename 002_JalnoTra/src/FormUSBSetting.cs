@@ -1,7 +1,7 @@
 namespace JalnoTra
 {
     using BRITETO.Printer;
-    using BRITETO.Printer.CurrentError;
+    using static BRITETO.Printer.CurrentError;
     using BRITETO.Printer.PrinterConfigure;
     using System;
     using System.ComponentModel;

@@ -13,16 +13,42 @@ namespace BRITETO.PrinterSetting
         PrinterGDS pg;
         byte byteLevel = 0x01;
 
-        public FormSetting_N31(BasePrinter print)
+        public FormSetting_N31(BasePrinter print) : this()
+        {
+            SetPrinter(print);
+        }
+
+        /// <summary>
+        /// Serves the models that have no dialog of their own; SetPrinter gives the printer.
+        /// </summary>
+        public FormSetting_N31()
         {
             InitializeComponent();
+        }
 
+        public void SetPrinter(BasePrinter print)
+        {
             printer = print;
             pGDS = new Command_Key(printer);
             pg = new PrinterGDS(printer);
 
             byteLevel = (byte)(GlobalConst.IsFactory ? 0x00 : 0x01);
         }
+
+        /// <summary>
+        /// The protocol the caller gives, and takes back when the dialog closes.
+        /// </summary>
+        public int WhichProtocol { get; set; }
+
+        /// <summary>
+        /// Factory mode writes at the factory level.
+        /// </summary>
+        public bool IsFactory
+        {
+            set { byteLevel = (byte)(value ? 0x00 : 0x01); }
+        }
+
+        public bool IsCustomer { get; set; }
 
         private bool CheckValid()
         {
