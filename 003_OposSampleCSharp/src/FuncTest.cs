@@ -345,6 +345,24 @@ namespace OposSample_CSharp
         private System.Windows.Forms.Button btnWaitForClose;
         private System.Windows.Forms.TextBox txtPrintNormal;
 
+        /// <summary>
+        /// The device names come from the appSettings PosPrinter and CashDrawer of the program's
+        /// config.
+        /// </summary>
+        public FuncTest()
+        {
+            InitializeComponent();
+            posprinter1 = new OposPOSPrinter_CCO.OPOSPOSPrinter();
+            cashdrawer1 = new OposCashDrawer_CCO.OPOSCashDrawer();
+            // The escape character that starts every ESC| sequence.
+            ESC = "\x1B";
+            strPrinter = System.Configuration.ConfigurationManager.AppSettings["PosPrinter"] ?? "PosPrinter";
+            strCashDrawer = System.Configuration.ConfigurationManager.AppSettings["CashDrawer"] ?? "CashDrawer";
+            posprinter1.OutputCompleteEvent += posprinter1_OutputCompleteEvent;
+            posprinter1.StatusUpdateEvent += printer_StatusUpdateEvent;
+            cashdrawer1.StatusUpdateEvent += cashdrawer_StatusUpdateEvent;
+        }
+
         //opos commom functions
         private int OpenOposPrinter(String strPrinter)
         {
