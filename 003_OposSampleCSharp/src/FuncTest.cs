@@ -683,7 +683,7 @@ namespace OposSample_CSharp
                                         "opos.bmp",                /* The bitmap file name */
                                         200,                       /* The width of print area */
                                         PTR_BM_CENTER);            /* The alignment to print. */
-                lblInfo.Text = "Print LOGO.bmp .";
+                lblInfo.Text = "Print opos.bmp .";
                 MessageBox.Show("Print program_install_path\\opos.bmp .");
             }
             else if (sender == btnTransaction)
