@@ -345,6 +345,24 @@ namespace OposSample_CSharp
         private System.Windows.Forms.Button btnWaitForClose;
         private System.Windows.Forms.TextBox txtPrintNormal;
 
+        /// <summary>
+        /// The device names come from the appSettings PosPrinter and CashDrawer of the program's
+        /// config.
+        /// </summary>
+        public FuncTest()
+        {
+            InitializeComponent();
+            posprinter1 = new OposPOSPrinter_CCO.OPOSPOSPrinter();
+            cashdrawer1 = new OposCashDrawer_CCO.OPOSCashDrawer();
+            // The escape character that starts every ESC| sequence.
+            ESC = "\x1B";
+            strPrinter = System.Configuration.ConfigurationManager.AppSettings["PosPrinter"] ?? "PosPrinter";
+            strCashDrawer = System.Configuration.ConfigurationManager.AppSettings["CashDrawer"] ?? "CashDrawer";
+            posprinter1.OutputCompleteEvent += posprinter1_OutputCompleteEvent;
+            posprinter1.StatusUpdateEvent += printer_StatusUpdateEvent;
+            cashdrawer1.StatusUpdateEvent += cashdrawer_StatusUpdateEvent;
+        }
+
         //opos commom functions
         private int OpenOposPrinter(String strPrinter)
         {
@@ -665,7 +683,7 @@ namespace OposSample_CSharp
                                         "opos.bmp",                /* The bitmap file name */
                                         200,                       /* The width of print area */
                                         PTR_BM_CENTER);            /* The alignment to print. */
-                lblInfo.Text = "Print LOGO.bmp .";
+                lblInfo.Text = "Print opos.bmp .";
                 MessageBox.Show("Print program_install_path\\opos.bmp .");
             }
             else if (sender == btnTransaction)
