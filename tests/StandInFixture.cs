@@ -19,6 +19,8 @@ namespace Tests
 
         public StandInFixture()
         {
+            // the per-user files (printer table, logs) of the tests go to a folder of their own
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Path.GetTempPath(), "printer-utility-tests"));
             Printer = new StandIn(0, CapturePath);
             Printer.Start();
         }
