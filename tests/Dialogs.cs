@@ -34,14 +34,8 @@ namespace Tests
                     return;
                 }
                 handled.Add(top);
-                if (onOpen != null)
-                {
-                    onOpen(top);
-                }
-                else
-                {
-                    top.Close();
-                }
+                // run after this tick, so that a window it opens in turn is taken too
+                top.BeginInvoke(onOpen ?? (f => f.Close()), top);
             };
             timer.Start();
             try
