@@ -56,6 +56,7 @@ namespace PrinterStandIn
         {
             listener = new TcpListener(IPAddress.Loopback, port);
             this.capturePath = capturePath;
+            AddDownloadCommands();
             AddStatusCommands();
             AddKeyCommands();
         }
