@@ -94,9 +94,10 @@ namespace BRITETO.Printer.Settings
             Thread.CurrentThread.CurrentUICulture = new CultureInfo(GlobalConst.CurCulture);
             printer.SetDownloadEvent(lblStatus, new DownloadNoticeEvent(ReceiveNotice));
             ok = printer.DownloadUserFont(txtSelectedFile.Text, l1);
-            if (this.lblStatus != null)
+            // A failure was told by its Error notice and a cancel restored the controls, so only a
+            // success is told here, marshalled to the UI thread.
+            if (ok)
             {
-                // Completion is marshalled to the UI thread.
                 lblStatus.Invoke(new EventHandler(downloadCompleted), this, new EventArgs());
             }
         }
