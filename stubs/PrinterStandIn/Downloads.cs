@@ -49,7 +49,7 @@ namespace PrinterStandIn
             On((s, d, i, n) => n < 4 ? 0 : Take(4, () => Print("FS q " + d[i + 2])), 0x1C, 0x70);
             On((s, d, i, n) => n < 5 ? 0 : Take(5, () => Print("ESC FS q " + d[i + 3])), 0x1B, 0x1C, 0x70);
             On((s, d, i, n) => Graphics(d, i, n, 5, n < 5 ? -1 : d[i + 3] | (d[i + 4] << 8)), 0x1D, 0x28, 0x4C);
-            On((s, d, i, n) => Graphics(d, i, n, 7, n < 7 ? -1 : BitConverter.ToInt32(d, i + 3)), 0x1D, 0x38, 0x4C);
+            On((s, d, i, n) => Graphics(d, i, n, 7, n < 7 ? -1L : BitConverter.ToUInt32(d, i + 3)), 0x1D, 0x38, 0x4C);
         }
 
         /// <summary>
@@ -108,7 +108,7 @@ namespace PrinterStandIn
                 }
                 int x = d[pos] | (d[pos + 1] << 8);
                 int y = d[pos + 2] | (d[pos + 3] << 8);
-                if (pos + 4 + x * y * 8 > i + n)
+                if (pos + 4 + (long)x * y * 8 > i + n)
                 {
                     return 0;
                 }
@@ -145,27 +145,27 @@ namespace PrinterStandIn
         /// graphics "48 67 48 kc1 kc2 49 xL xH yL yH 49 d...", function 69 "48 69 kc1 kc2 x y"
         /// prints it; other functions are taken and ignored.
         /// </summary>
-        private int Graphics(byte[] d, int i, int n, int head, int length)
+        private int Graphics(byte[] d, int i, int n, int head, long length)
         {
             if (length < 0 || n < head + length)
             {
                 return 0;
             }
             int p = i + head;
-            string key = length < 4 ? "" : "GS ( L " + Encoding.ASCII.GetString(d, p + (d[p + 1] == 67 ? 3 : 2), 2);
-            if (d[p + 1] == 67)
+            int function = length < 6 ? 0 : d[p + 1];
+            if (function == 67 && length >= 11)
             {
                 int width = d[p + 6] | (d[p + 7] << 8);
                 int height = d[p + 8] | (d[p + 9] << 8);
-                Raster image = new Raster { Width = width, Height = height, Rows = new byte[(width + 7) / 8 * height] };
+                Raster image = new Raster { Width = width, Height = height, Rows = new byte[Math.Min((width + 7) / 8 * height, length - 11)] };
                 Array.Copy(d, p + 11, image.Rows, 0, image.Rows.Length);
-                Images[key] = image;
+                Images["GS ( L " + Encoding.ASCII.GetString(d, p + 3, 2)] = image;
             }
-            else if (d[p + 1] == 69)
+            else if (function == 69)
             {
-                Print(key);
+                Print("GS ( L " + Encoding.ASCII.GetString(d, p + 2, 2));
             }
-            return head + length;
+            return (int)(head + length);
         }
 
         private void Print(string image)
