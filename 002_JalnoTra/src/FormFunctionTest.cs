@@ -642,7 +642,7 @@ namespace JalnoTra
                                     int oldProtocol = this.printer.iWhichProtocol;
                                     if (GlobalConst.StarProtocol.Contains(this.strPrinterName) && (this.printer.iWhichProtocol == BasePrinter.ESC_PROTOCOL))
                                     {
-                                        if (this.printer.IsPortOpen)
+                                        if (!this.printer.IsPortOpen)
                                         {
                                             this.printer.OpenPort();
                                         }
@@ -652,9 +652,9 @@ namespace JalnoTra
                                     }
                                     BRITETO.Printer.Settings.FormDownloadImages images = new BRITETO.Printer.Settings.FormDownloadImages(this.printer, false, this.printer.iWhichProtocol);
                                     images.ShowDialog();
-                                    if (GlobalConst.StarProtocol.Contains(this.strPrinterName) && (oldProtocol == 1))
+                                    if (GlobalConst.StarProtocol.Contains(this.strPrinterName) && (oldProtocol == BasePrinter.ESC_PROTOCOL))
                                     {
-                                        if (this.printer.IsPortOpen)
+                                        if (!this.printer.IsPortOpen)
                                         {
                                             this.printer.OpenPort();
                                         }
@@ -717,7 +717,7 @@ namespace JalnoTra
                                         int oldProtocol = this.printer.iWhichProtocol;
                                         if (GlobalConst.StarProtocol.Contains(this.strPrinterName))
                                         {
-                                            if (this.printer.IsPortOpen)
+                                            if (!this.printer.IsPortOpen)
                                             {
                                                 this.printer.OpenPort();
                                             }
@@ -728,7 +728,7 @@ namespace JalnoTra
                                         new BRITETO.Printer.Settings.FormDownloadFonts(this.printer).ShowDialog();
                                         if (oldProtocol == 2)
                                         {
-                                            if (this.printer.IsPortOpen)
+                                            if (!this.printer.IsPortOpen)
                                             {
                                                 this.printer.OpenPort();
                                             }
