@@ -41,9 +41,9 @@ namespace JalnoTra
             InitializeComponent();
 
             readResources();
-            SaveFilePath = ProvideBase.BaseLogger.GetWriteableAppDataPath() + @"SaveInfomation.txt";
-            Path1 = ProvideBase.BaseLogger.GetWriteableAppDataPath() + @"Manufacturer.txt";
-            Path2 = ProvideBase.BaseLogger.GetWriteableAppDataPath() + @"PrinterList.ini";
+            SaveFilePath = BRITETO.ProvideBase.BaseLogger.GetWriteableAppDataPath() + @"SaveInfomation.txt";
+            Path1 = BRITETO.ProvideBase.BaseLogger.GetWriteableAppDataPath() + @"Manufacturer.txt";
+            Path2 = BRITETO.ProvideBase.BaseLogger.GetWriteableAppDataPath() + @"PrinterList.ini";
             if (!System.IO.File.Exists(SaveFilePath))
             {
                 System.IO.FileStream tempFile1;
@@ -610,7 +610,7 @@ namespace JalnoTra
 
         private void btnEditPN_Click(object sender, EventArgs e)
         {
-            PrinterSetting.FormEditList frm = new PrinterSetting.FormEditList();
+            BRITETO.PrinterSetting.FormEditList frm = new BRITETO.PrinterSetting.FormEditList();
             frm.ItemName = MyResources.PN;
             frm.FilePath = Path2;
             frm.IniSection = cmbFactoryInfo.Text;
@@ -638,7 +638,7 @@ namespace JalnoTra
 
         private void btnEditFN_Click(object sender, EventArgs e)
         {
-            PrinterSetting.FormEditList frm = new PrinterSetting.FormEditList();
+            BRITETO.PrinterSetting.FormEditList frm = new BRITETO.PrinterSetting.FormEditList();
             frm.ItemName = MyResources.MN;
             frm.FilePath = Path1;
             frm.ShowDialog();
