@@ -14,7 +14,6 @@ namespace JalnoTra
     public class FormAdvancedSettings : Form
     {
         private BasePrinter printer;
-        private int protocol;
         private Button btnHardwareInfo;
         private Button btnIDSN;
         private Button btnBlackMarkSetting;
@@ -25,7 +24,6 @@ namespace JalnoTra
         public FormAdvancedSettings(BasePrinter printer, string printerName, int protocol)
         {
             this.printer = printer;
-            this.protocol = protocol;
             string model = "," + printer.ModelName + ",";
             this.btnHardwareInfo = Choice("Hardware info", 0, !GlobalConst.NIsbtnHardwareInfo.Contains(model));
             this.btnIDSN = Choice("ID and SN", 1, !GlobalConst.NIsbtnIDSN.Contains(model));
@@ -60,7 +58,7 @@ namespace JalnoTra
             }
             else if (sender == btnIDSN)
             {
-                FormSetingIDSN idsn = new FormSetingIDSN { IsFactory = IsFactory, isTSPL = protocol == BasePrinter.TSPL_PROTOCOL };
+                FormSetingIDSN idsn = new FormSetingIDSN { IsFactory = IsFactory };
                 idsn.SetPrinter(printer);
                 idsn.ShowDialog();
             }
