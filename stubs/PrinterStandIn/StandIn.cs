@@ -59,6 +59,7 @@ namespace PrinterStandIn
             AddDownloadCommands();
             AddStatusCommands();
             AddKeyCommands();
+            AddTestAndSettingCommands();
         }
 
         public int Port
