@@ -106,8 +106,12 @@ namespace Tests
             Assert.StartsWith(ResourceMine.communicationfailure, failure.Message);
         }
 
-        private static bool[] Rights(ucPrinterListWithConfigure list, string programType)
+        /// <summary>
+        /// Runs the job on the main window started in the mode, with the list's printer selected.
+        /// </summary>
+        private static T InMainWindow<T>(ucPrinterListWithConfigure list, string programType, Func<FormFunctionTest, T> job)
         {
+            PrinterConnectSettings.WriteXML(Dialogs.Field<DataTable>(list, "dtPrinters"), "PrinterConnectSettings");
             Program.ProgramType = programType;
             FormFunctionTest main = new FormFunctionTest();
             main.Show();
@@ -115,7 +119,7 @@ namespace Tests
             {
                 ucPrinterListWithConfigure shown = Dialogs.Field<ucPrinterListWithConfigure>(main, "ucPrinterListWithConfigure1");
                 shown.lstPrinter.SelectedIndex = shown.lstPrinter.FindString(list.lstPrinter.Text);
-                return new[] { "btnCodePageSetting", "btnParameterSetting", "btnAdvancedSettings" }.Select(b => Dialogs.Field<Button>(main, b).Enabled).ToArray();
+                return job(main);
             }
             finally
             {
@@ -123,6 +127,11 @@ namespace Tests
                 Program.ProgramType = "";
                 GlobalConst.IsFactory = false;
             }
+        }
+
+        private static bool[] Rights(ucPrinterListWithConfigure list, string programType)
+        {
+            return InMainWindow(list, programType, main => new[] { "btnCodePageSetting", "btnParameterSetting", "btnAdvancedSettings" }.Select(b => Dialogs.Field<Button>(main, b).Enabled).ToArray());
         }
 
         [Fact]
@@ -133,6 +142,15 @@ namespace Tests
             Assert.Equal(new[] { true, true, true }, Rights(list, ""));
             Assert.Equal(new[] { false, true, false }, Rights(a400, ""));
             Assert.Equal(new[] { false, true, true }, Rights(a400, "-Factory"));
+        }
+
+        [Fact]
+        public void TheStartModeReachesTheHubs()
+        {
+            bool factory = false;
+            InMainWindow(ListWith("TP582"), "-Factory", main => Dialogs.Run(() => Dialogs.Press(main, "Do", "btnAdvancedSettings"),
+                hub => { factory = ((FormAdvancedSettings)hub).IsFactory; hub.Close(); }));
+            Assert.True(factory);
         }
 
         private byte[] SetCodePage(int protocol, string caption)

@@ -966,6 +966,12 @@ namespace JalnoTra
         {
             GlobalConst.IsFactory = Program.ProgramType == "-Factory";
             GlobalConst.IsDQA = Program.ProgramType == "-DQA";
+            this.isFactory = GlobalConst.IsFactory;
+            this.isDQA = GlobalConst.IsDQA;
+            this.isDealer = Program.ProgramType == "-Dealer";
+            this.isRAD = Program.ProgramType == "-RAD";
+            this.isTechnical = Program.ProgramType == "-Technical";
+            this.isCustomer = Program.ProgramType == "";
             if (GlobalConst.CurCulture == "")
             {
                 GlobalConst.CurCulture = Thread.CurrentThread.CurrentCulture.Name;
