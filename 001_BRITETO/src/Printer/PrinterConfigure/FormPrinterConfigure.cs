@@ -48,7 +48,7 @@ namespace BRITETO.Printer.PrinterConfigure
             cmbDataBits.Text = "8";
             cmbParity.SelectedIndex = 0;
             cmbStopBits.SelectedIndex = 0;
-            DataRow row = printerID == "" ? null : dtPrinters.Select("ID='" + printerID.Replace("'", "''") + "'").FirstOrDefault();
+            DataRow row = FindRow();
             if (row != null)
             {
                 LoadRow(row);
@@ -62,6 +62,29 @@ namespace BRITETO.Printer.PrinterConfigure
         public string PrinterID
         {
             get { return printerID; }
+        }
+
+        private DataRow FindRow()
+        {
+            return printerID == "" ? null : dtPrinters.Select("ID='" + printerID.Replace("'", "''") + "'").FirstOrDefault();
+        }
+
+        /// <summary>
+        /// Whether the configure string is a well-formed setting of the port type.
+        /// </summary>
+        private static bool IsValid(string portType, string configure, string pos, string posIs)
+        {
+            IPortSettings settings = portType == "COM" ? new SerialPortSettings() : portType == "LPT" ? new ParallelPortSettings()
+                : portType == "TCP/IP" ? new TCPIPSettings() : (IPortSettings)new USBSettings();
+            try
+            {
+                PrinterConnectSettings.SetPortSettingsByConfigureString(settings, configure, pos, posIs);
+                return true;
+            }
+            catch (ArgumentException)
+            {
+                return false;
+            }
         }
 
         private void LoadRow(DataRow row)
@@ -142,23 +165,12 @@ namespace BRITETO.Printer.PrinterConfigure
             bool usbPos = pnlUSB.Visible;
             string posIs = usbPos ? (chkUsbAuto.Checked ? GlobalConstVar.UsbAutoIsY : GlobalConstVar.UsbAutoIsN) : "";
             string pos = usbPos ? nudUsbPos.Value.ToString() : "";
-            IPortSettings check;
-            try
-            {
-                check = portType == "COM" ? new SerialPortSettings() : portType == "LPT" ? new ParallelPortSettings()
-                    : portType == "TCP/IP" ? new TCPIPSettings() : (IPortSettings)new USBSettings();
-                PrinterConnectSettings.SetPortSettingsByConfigureString(check, portType == "USB" ? cmbModel.Text : settings, pos, posIs);
-            }
-            catch (ArgumentException)
-            {
-                check = null;
-            }
-            if (check == null || cmbModel.Text == "")
+            if (cmbModel.Text == "" || !IsValid(portType, portType == "USB" ? cmbModel.Text : settings, pos, posIs))
             {
                 MessageBox.Show(ResourceMine.parameterError);
                 return;
             }
-            DataRow row = printerID == "" ? null : dtPrinters.Select("ID='" + printerID.Replace("'", "''") + "'").FirstOrDefault();
+            DataRow row = FindRow();
             if (row == null)
             {
                 printerID = Guid.NewGuid().ToString("N");
