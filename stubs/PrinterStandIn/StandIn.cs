@@ -58,6 +58,7 @@ namespace PrinterStandIn
             this.capturePath = capturePath;
             AddStatusCommands();
             AddKeyCommands();
+            AddParameterDefaults();
         }
 
         public int Port
