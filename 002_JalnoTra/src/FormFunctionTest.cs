@@ -198,7 +198,7 @@ namespace JalnoTra
                                 {
                                     if (GlobalConst.StarProtocol.Contains(this.strPrinterName) && (this.printer.iWhichProtocol == BasePrinter.STAR_PROTOCOL))
                                     {
-                                        if (this.printer.IsPortOpen)
+                                        if (!this.printer.IsPortOpen)
                                         {
                                             this.printer.OpenPort();
                                         }
@@ -211,7 +211,7 @@ namespace JalnoTra
                                     frm.ShowDialog();
                                     if (GlobalConst.StarProtocol.Contains(this.strPrinterName) && (this.printer.iWhichProtocol == BasePrinter.STAR_PROTOCOL))
                                     {
-                                        if (this.printer.IsPortOpen)
+                                        if (!this.printer.IsPortOpen)
                                         {
                                             this.printer.OpenPort();
                                         }
@@ -223,7 +223,7 @@ namespace JalnoTra
                                 {
                                     if (GlobalConst.StarProtocol.Contains(this.strPrinterName) && (this.printer.iWhichProtocol == BasePrinter.STAR_PROTOCOL))
                                     {
-                                        if (this.printer.IsPortOpen)
+                                        if (!this.printer.IsPortOpen)
                                         {
                                             this.printer.OpenPort();
                                         }
@@ -236,7 +236,7 @@ namespace JalnoTra
                                     frm.ShowDialog();
                                     if (GlobalConst.StarProtocol.Contains(this.strPrinterName) && (this.printer.iWhichProtocol == BasePrinter.STAR_PROTOCOL))
                                     {
-                                        if (this.printer.IsPortOpen)
+                                        if (!this.printer.IsPortOpen)
                                         {
                                             this.printer.OpenPort();
                                         }
