@@ -60,6 +60,7 @@ namespace PrinterStandIn
             AddStatusCommands();
             AddKeyCommands();
             AddTestAndSettingCommands();
+            AddParameterDefaults();
         }
 
         public int Port
