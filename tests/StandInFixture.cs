@@ -58,6 +58,7 @@ namespace Tests
         {
             Printer.Stop();
             File.Delete(CapturePath);
+            File.Delete(CapturePath + ".firmware");
         }
     }
 }

@@ -43,7 +43,7 @@ namespace Tests
             };
         }
 
-        private ucPrinterListWithConfigure ListWith(string model)
+        internal ucPrinterListWithConfigure ListWith(string model)
         {
             ucPrinterListWithConfigure list = new ucPrinterListWithConfigure();
             Dialogs.Run(() => Dialogs.Press(list, "btnAddPrinter_Click", "btnAddPrinter"), Connection(model, "127.0.0.1"));
@@ -109,7 +109,7 @@ namespace Tests
         /// <summary>
         /// Runs the job on the main window started in the mode, with the list's printer selected.
         /// </summary>
-        private static T InMainWindow<T>(ucPrinterListWithConfigure list, string programType, Func<FormFunctionTest, T> job)
+        internal static T InMainWindow<T>(ucPrinterListWithConfigure list, string programType, Func<FormFunctionTest, T> job)
         {
             PrinterConnectSettings.WriteXML(Dialogs.Field<DataTable>(list, "dtPrinters"), "PrinterConnectSettings");
             Program.ProgramType = programType;

@@ -1,14 +1,16 @@
-using System.Windows.Forms;
 using BRITETO.Printer;
+using BRITETO.Printer.Settings;
 
 namespace JalnoTra
 {
-    public class FormDFU : Form
+    /// <summary>
+    /// The firmware update of the DFU models: the DFU command, unless bSendCMD is cleared, then
+    /// the file in packets.
+    /// </summary>
+    public class FormDFU : FormDFUUpdata
     {
-        public FormDFU(BasePrinter printer)
+        public FormDFU(BasePrinter printer) : base(printer)
         {
         }
-
-        public bool bSendCMD { get; set; }
     }
 }

@@ -69,6 +69,7 @@ namespace PrinterStandIn
                 fontPacketsAcked = 0;
             }
             fontLastSeen = DateTime.Now;
+            loaderSince = DateTime.MaxValue;
             string[] words = Encoding.ASCII.GetString(d, i + 7, end - i - 7).Split(' ');
             int size = int.Parse(words[words.Length - 2]);
             int packet = int.Parse(words[words.Length - 1]);
@@ -84,7 +85,14 @@ namespace PrinterStandIn
             }
             byte[] file = new byte[size];
             Array.Copy(d, end + 2, file, 0, size);
-            Fonts[string.Join(" ", words, 1, words.Length - 3)] = file;
+            if (words[1] == "firmware")
+            {
+                KeepFirmware(file);
+            }
+            else
+            {
+                Fonts[string.Join(" ", words, 1, words.Length - 3)] = file;
+            }
             fontPacketsAcked = 0;
             return end + 2 + size - i;
         }

@@ -61,6 +61,7 @@ namespace PrinterStandIn
             AddKeyCommands();
             AddTestAndSettingCommands();
             AddParameterDefaults();
+            AddFirmwareCommands();
         }
 
         public int Port
@@ -119,6 +120,7 @@ namespace PrinterStandIn
                     // nothing more came: a command still waiting for its end is printed text
                     lock (gate)
                     {
+                        Loader(session);
                         if (pending.Count > 0)
                         {
                             Printed.Add(pending[0]);
