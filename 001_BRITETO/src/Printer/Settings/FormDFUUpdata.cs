@@ -64,6 +64,7 @@ namespace BRITETO.Printer.Settings
             }
             btnSelect.Enabled = false;
             btnUpdate.Enabled = false;
+            ok = false;
             bool yModem = FileType != null && FileType != "Update_Bin";
             string fileName = txtFile.Text;
             printer.SetDownloadEvent(lblStatus, new DownloadNoticeEvent(ReceiveNotice));
