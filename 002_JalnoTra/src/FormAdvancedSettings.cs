@@ -31,7 +31,7 @@ namespace JalnoTra
             this.btnCLSLearnFlag = Choice("Learn flag", 3, GlobalConst.IsbtnCLSLearnFlag.Contains(model));
             this.btnUSBSetting = Choice("USB mode", 4, GlobalConst.IsbtnUSBSetting.Contains(model));
             this.btnSetBTFunction = Choice("Bluetooth", 5, GlobalConst.IsbtnSetBTFunction.Contains(model));
-            this.ClientSize = new Size(204, 244);
+            this.ClientSize = new Size(244, 244);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -44,7 +44,7 @@ namespace JalnoTra
 
         private Button Choice(string text, int row, bool enabled)
         {
-            Button button = new Button { Text = text, Location = new Point(12, 12 + row * 38), Size = new Size(180, 30), Enabled = enabled };
+            Button button = new Button { Text = text, Location = new Point(12, 12 + row * 38), Size = new Size(220, 30), Enabled = enabled };
             button.Click += new EventHandler(this.Do);
             this.Controls.Add(button);
             return button;
