@@ -132,6 +132,8 @@ namespace Tests
             Assert.Equal(BasePrinter.STAR_PROTOCOL, printer.QueryProtocol());
             printer.WriteData(new byte[] { 0x1B, 0x1B, 0x80, 0x00 }, 4);
             printer.ClosePort();
+            // the switch back is handled on the closed connection's own thread: wait for it
+            standIn.WaitFor(() => standIn.Printer.Protocol == BasePrinter.ESC_PROTOCOL);
             Assert.Equal(BasePrinter.ESC_PROTOCOL, printer.QueryProtocol());
         }
 
