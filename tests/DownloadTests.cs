@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -64,18 +62,13 @@ namespace Tests
         [Fact]
         public void AFailedFontDownloadIsToldOnceWithItsCause()
         {
-            TcpListener closed = new TcpListener(IPAddress.Loopback, 0);
-            closed.Start();
-            int port = ((IPEndPoint)closed.LocalEndpoint).Port;
-            closed.Stop();
             BasePrinter printer = PrinterUtility.CreatePrinterObject("TP80BE");
-            printer.SetPortsettings(new TCPIPSettings { IPAddress = "127.0.0.1", Port = port });
+            printer.SetPortsettings(new USBSettings { ModelName = "TP80BE", DeviceFolder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N")) });
             using (FormDownloadFonts form = new FormDownloadFonts(printer))
             {
                 uscDownloadUserFonts fonts = Show(form, new byte[10]);
                 List<string> boxes = Dialogs.Run(() => Download(fonts, null));
-                Assert.Single(boxes);
-                Assert.StartsWith(ResourceMine.fontDownloadFailureAndRestartPrinter + ResourceMine.errorCause, boxes[0]);
+                Assert.Equal(new[] { ResourceMine.fontDownloadFailureAndRestartPrinter + ResourceMine.errorCause + ResourceMine.cannotFindUSBPrinter }, boxes);
             }
         }
 

@@ -85,15 +85,15 @@ namespace Tests
         }
 
         [Fact]
-        public void UpdateWithoutAFileAsksForOneAndAPortThatWillNotOpenIsTold()
+        public void UpdateWithoutAFileAsksForOneAndSettingsThatCannotBeReadAreTold()
         {
             using (FormDFUUpdata form = new FormDFUUpdata(standIn.Connect("TP805")))
             {
                 Assert.Equal(new[] { ResourceMine.noChoiceFile }, Dialogs.Run(() => Dialogs.Press(form, "btnUpdate_Click", "btnUpdate")));
             }
-            List<string> boxes = Update(() => new FormDFUByYModem { ComSetting = "COM9,9600,8,None,One,0" }.ShowDialog(), FirmwareFile(10));
-            Assert.Single(boxes);
-            Assert.StartsWith(ResourceMine.fontDownloadFailureAndRestartPrinter + ResourceMine.errorCause, boxes[0]);
+            // a COM-only model on a TCP/IP row
+            List<string> boxes = Update(() => new FormDFUByYModem { ComSetting = "127.0.0.1:9100" }.ShowDialog(), FirmwareFile(10));
+            Assert.Equal(new[] { ResourceMine.fontDownloadFailureAndRestartPrinter + ResourceMine.errorCause + ResourceMine.parameterError + " 127.0.0.1:9100" }, boxes);
         }
     }
 }

@@ -144,7 +144,8 @@ namespace Tests
         {
             IPortSettings settings = portType == "COM" ? new SerialPortSettings() : portType == "LPT" ? (IPortSettings)new ParallelPortSettings()
                 : portType == "USB" ? (IPortSettings)new USBSettings() : new TCPIPSettings();
-            Assert.Throws<ArgumentException>(() => PrinterConnectSettings.SetPortSettingsByConfigureString(settings, configure, "", ""));
+            Assert.Equal(ResourceMine.parameterError + " " + configure,
+                Assert.Throws<ArgumentException>(() => PrinterConnectSettings.SetPortSettingsByConfigureString(settings, configure, "", "")).Message);
         }
 
         [Fact]

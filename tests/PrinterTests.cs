@@ -4,6 +4,7 @@ using System.Net.Sockets;
 using System.Text;
 using BRITETO.EntLib.Ports;
 using BRITETO.Printer;
+using BRITETO.Printer.PrinterConfigure;
 using Xunit;
 
 namespace Tests
@@ -146,7 +147,7 @@ namespace Tests
             Assert.Equal(0, printer.GetCodeTableIndex("CP437", ""));
             Assert.Equal(32, printer.GetCodeTableIndex("1252(Windows Latin-1)", "", BasePrinter.STAR_PROTOCOL));
             Assert.Equal(96, printer.GetCodeTableIndex("Thai 42", "", BasePrinter.STAR_PROTOCOL));
-            Assert.Throws<ArgumentException>(() => printer.GetCodeTableIndex("Klingon", ""));
+            Assert.Equal(ResourceMine.CodePageFailure + " Klingon", Assert.Throws<ArgumentException>(() => printer.GetCodeTableIndex("Klingon", "")).Message);
             Assert.Equal("PC850(Multilingual)", printer.GetPATCodeTableIndex("", "2"));
         }
     }

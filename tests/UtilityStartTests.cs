@@ -145,12 +145,16 @@ namespace Tests
         }
 
         [Fact]
-        public void TheStartModeReachesTheHubs()
+        public void NoCodePageChosenIsToldAsASettingFailure()
         {
-            bool factory = false;
-            InMainWindow(ListWith("TP582"), "-Factory", main => Dialogs.Run(() => Dialogs.Press(main, "Do", "btnAdvancedSettings"),
-                hub => { factory = ((FormAdvancedSettings)hub).IsFactory; hub.Close(); }));
-            Assert.True(factory);
+            // TP582 keeps its code page: the setting goes through SetCodeTable
+            FormCodeTableSetting form = new FormCodeTableSetting();
+            form.SetPrinter(standIn.Connect("TP582"));
+            Dialogs.Press(form, "FormCodeTableSetting_Load", "cmbCodeTable");
+            int before = standIn.Capture().Length;
+            Exception failure = Assert.Throws<TargetInvocationException>(() => Dialogs.Press(form, "btnSetting_Click", "btnSetting")).InnerException;
+            Assert.Equal(ResourceMine.CodePageFailure, failure.Message);
+            Assert.Equal(before, standIn.Capture().Length);
         }
 
         private byte[] SetCodePage(int protocol, string caption)

@@ -30,7 +30,7 @@ namespace BRITETO.Printer
         {
             if (ex is ExceptionData)
             {
-                string msg = ((ExceptionData)ex).Message.Contains("BRITETO.ProvideBase.ExceptionData") ? ResourceMine.cannotFindUSBPrinter : ((ExceptionData)ex).Message;
+                string msg = MessageOf(ex);
                 this.ProcessException(sender, ex, msg, ((ExceptionData)ex).ExceptionAction);
                 return;
             }
@@ -76,6 +76,15 @@ namespace BRITETO.Printer
         }
 
         #endregion
+
+        /// <summary>
+        /// The text an exception is told with: an ExceptionData without a message of its own is a
+        /// USB printer that was not found.
+        /// </summary>
+        public static string MessageOf(Exception ex)
+        {
+            return ex is ExceptionData && ex.Message.Contains("BRITETO.ProvideBase.ExceptionData") ? ResourceMine.cannotFindUSBPrinter : ex.Message;
+        }
 
         private void ShowMessage(object sender, string message)
         {

@@ -97,9 +97,9 @@ namespace BRITETO.Printer.PrinterConfigure
                     }
                 }
             }
-            catch (Exception ex) when (!(ex is ArgumentException))
+            catch (Exception ex)
             {
-                throw new ArgumentException(configure, ex);
+                throw new ArgumentException(ResourceMine.parameterError + " " + configure, ex);
             }
         }
     }

@@ -59,7 +59,7 @@ namespace BRITETO.Printer.Settings
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ResourceMine.fontDownloadFailureAndRestartPrinter + ResourceMine.errorCause + ex.Message);
+                MessageBox.Show(ResourceMine.fontDownloadFailureAndRestartPrinter + ResourceMine.errorCause + ErrorExceptionHandler.MessageOf(ex));
                 return;
             }
             btnSelect.Enabled = false;

@@ -120,7 +120,7 @@ namespace BRITETO.Printer.Settings
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ResourceMine.fontDownloadFailureAndRestartPrinter + ResourceMine.errorCause + ex.Message);
+                MessageBox.Show(ResourceMine.fontDownloadFailureAndRestartPrinter + ResourceMine.errorCause + ErrorExceptionHandler.MessageOf(ex));
                 return false;
             }
             finally
