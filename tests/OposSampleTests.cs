@@ -31,6 +31,8 @@ namespace Tests
 
         public void Dispose()
         {
+            // Releases the devices as closing the form does, so that the next test can claim them.
+            typeof(FuncTest).GetMethod("FuncTest_FormClosing", Private).Invoke(form, new object[] { form, null });
             form.Dispose();
         }
 
@@ -141,6 +143,27 @@ namespace Tests
             Press("Do", "btnCutPaper");
             Assert.Equal(new[] { "CutPaper.", "CutPaper." }, boxes);
             Assert.Equal("[cut 75%]\n[cut 75%]\n", Output());
+        }
+
+        [Fact]
+        public void DevicesClaimedElsewhereAreClosedAgainAndOpenOnceReleased()
+        {
+            var printer = new OposPOSPrinter_CCO.OPOSPOSPrinter();
+            var drawer = new OposCashDrawer_CCO.OPOSCashDrawer();
+            printer.Open("PosPrinter");
+            printer.ClaimDevice(1000);
+            drawer.Open("CashDrawer");
+            drawer.ClaimDevice(1000);
+            Press("Do", "btnCutPaper");
+            Press("Do_CashDrawer", "btnCashDrawerCheckHealth");
+            Assert.Equal(new[] { "Fails to get the exclusive right for the device.", "Cann't print anything due to printer fail!",
+                "Cashdrawer failed to get the exclusive right for the device.", "Cann't control CashDrawer due to CashDrawer fail!" }, boxes);
+            printer.Close();
+            drawer.Close();
+            boxes.Clear();
+            Press("Do", "btnCutPaper");
+            Press("Do_CashDrawer", "btnCashDrawerCheckHealth");
+            Assert.Equal(new[] { "CutPaper.", "HCheck: Successful, drawer closed" }, boxes);
         }
 
         [Fact]

@@ -418,12 +418,15 @@ namespace OposSample_CSharp
                 posprinter1.ClaimDevice(1000);
                 if (posprinter1.ResultCode != OPOS_SUCCESS)
                 {
+                    posprinter1.Close();
                     MessageBox.Show("Fails to get the exclusive right for the device.");
                     return openResultCode;					
                 }
                 posprinter1.DeviceEnabled = true;
                 if (posprinter1.ResultCode != OPOS_SUCCESS)
                 {
+                    posprinter1.ReleaseDevice();
+                    posprinter1.Close();
                     MessageBox.Show("Fails to get the exclusive right for the device.");
                     return openResultCode;					
                 }
@@ -514,12 +517,15 @@ namespace OposSample_CSharp
                 cashdrawer1.ClaimDevice(1000);
                 if (cashdrawer1.ResultCode != OPOS_SUCCESS)
                 {
+                    cashdrawer1.Close();
                     MessageBox.Show("Cashdrawer failed to get the exclusive right for the device.");
                     return intResult;
                 }
                 cashdrawer1.DeviceEnabled = true;
                 if (cashdrawer1.ResultCode != OPOS_SUCCESS)
                 {
+                    cashdrawer1.ReleaseDevice();
+                    cashdrawer1.Close();
                     MessageBox.Show("Cashdrawer failed to get the exclusive right for the device.");
                     return intResult;
                 }
@@ -996,6 +1002,7 @@ namespace OposSample_CSharp
                     catch
                     {
                         MessageBox.Show("Open CashDrawer Fail!");
+                        return;
                     }
                     intCashDrawerState = intCashDrawerState + 1;
                     if (intCashDrawerState < 1000)

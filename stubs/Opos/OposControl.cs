@@ -5,6 +5,7 @@
 namespace OposStandIn
 {
     using System;
+    using System.Collections.Generic;
     using System.Configuration;
     using System.IO;
     using System.Threading;
@@ -15,7 +16,9 @@ namespace OposStandIn
     /// </summary>
     public abstract class OposControl
     {
-        protected const int Success = 0, Closed = 101, NotClaimed = 103, Disabled = 105, Illegal = 106, NoExist = 109, Failure = 111;
+        protected const int Success = 0, Closed = 101, NotClaimed = 103, Disabled = 105, Illegal = 106, NoExist = 109, Failure = 111, TimedOut = 112;
+        // The device names that a control object of this process has claimed; a claim is exclusive.
+        private static readonly HashSet<string> claims = new HashSet<string>();
         private readonly string knownName;
         private readonly SynchronizationContext events;
         private bool opened, claimed, enabled;
@@ -66,7 +69,11 @@ namespace OposStandIn
 
         public int ClaimDevice(int timeout)
         {
-            // Nothing else can hold the device, so the timeout is never waited out.
+            // A claim that another control object holds fails at once; the timeout is not waited out.
+            if (opened && !claimed && !claims.Add(knownName))
+            {
+                return Result(TimedOut);
+            }
             claimed = opened;
             return Result(opened ? Success : Closed);
         }
@@ -75,6 +82,7 @@ namespace OposStandIn
         {
             if (Result(!opened ? Closed : !claimed ? NotClaimed : Success) == Success)
             {
+                claims.Remove(knownName);
                 claimed = enabled = false;
             }
             return ResultCode;
@@ -83,6 +91,10 @@ namespace OposStandIn
         public int Close()
         {
             Result(opened ? Success : Closed);
+            if (claimed)
+            {
+                claims.Remove(knownName);
+            }
             opened = claimed = enabled = false;
             return ResultCode;
         }
