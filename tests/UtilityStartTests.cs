@@ -95,6 +95,14 @@ namespace Tests
         }
 
         [Fact]
+        public void WithNoPrinterChosenModifyAndThePrinterTypeAskForOne()
+        {
+            ucPrinterListWithConfigure list = new ucPrinterListWithConfigure();
+            Assert.Equal(new[] { ResourceMine.hasNoChoicePrinter }, Dialogs.Run(() => Dialogs.Press(list, "btnModifyPrinter_Click", "btnModifyPrinter")));
+            Assert.Equal(new[] { ResourceMine.hasNoChoicePrinter }, Dialogs.Run(() => list.GetCurrentPrinterType()));
+        }
+
+        [Fact]
         public void TheConnectionTestTellsWhetherThePrinterAnswers()
         {
             ucPrinterListWithConfigure list = ListWith("TP582");

@@ -164,6 +164,7 @@ namespace BRITETO.ControlsInfo.Res
             if (this.lstPrinter.SelectedIndex < 0)
             {
                 MessageBox.Show(hasNoChoicePrinter);
+                return "";
             }
             DataRow dataRow = dtPrinters.Select("ID='" + lstPrinter.SelectedValue.ToString().Trim() + "'")[0];
             return dataRow["DriverName"].ToString();
@@ -209,6 +210,11 @@ namespace BRITETO.ControlsInfo.Res
 
         private void btnModifyPrinter_Click(object sender, EventArgs e)
         {
+            if (this.lstPrinter.SelectedIndex < 0)
+            {
+                ShowMessage(hasNoChoicePrinter);
+                return;
+            }
             FormPrinterConfigure myFormPrinterConfigure = new FormPrinterConfigure(true, ref dtPrinters, lstPrinter.SelectedValue.ToString());
             if (System.Windows.Forms.DialogResult.Yes == myFormPrinterConfigure.ShowDialog())
             {
@@ -246,9 +252,9 @@ namespace BRITETO.ControlsInfo.Res
                 // Commits the table, then saves it, so the deletion is persisted immediately.
                 dtPrinters.AcceptChanges();
                 PrinterConnectSettings.WriteXML(dtPrinters, tableName);
+                btnDelPrinter.Enabled = lstPrinter.Items.Count > 1;
                 if (PrinterListChanged != null)
                 {
-                    btnDelPrinter.Enabled = lstPrinter.Items.Count > 1;
                     PrinterListChanged(sender, e);
                     btnConnectTest.Enabled = !GlobalConst.NIsHaveConnectTestPrinterList.Contains("," + lstPrinter.Text.Split('|')[0].Trim() + ",");
                 }
@@ -397,6 +403,7 @@ namespace BRITETO.ControlsInfo.Res
         }
         private void setResourcesMessage()
         {
+            hasNoChoicePrinter = ResourceMine.hasNoChoicePrinter;
             printerListIsNull = ResourceMine.printerListIsNull;
             justSupplyComTest = ResourceMine.justSupplyComTest;
             connectSuccess = ResourceMine.connectSuccess;

@@ -22,6 +22,7 @@ namespace BRITETO.Printer.PrinterConfigure
         public static string FileTooBig { get { return "The file is too big."; } }
         public static string fontDownloadFailureAndRestartPrinter { get { return "Download failed. Restart the printer and try again."; } }
         public static string FontDownloadSuccess { get { return "Download succeeded."; } }
+        public static string hasNoChoicePrinter { get { return "Choose a printer first."; } }
         public static string ImageUnreadable { get { return "This file is not an image that can be read: "; } }
         public static string IsSureDelete { get { return "Delete the selected printer?"; } }
         public static string ivheus2f9 { get { return "ivheus2f9"; } }
