@@ -285,6 +285,21 @@ namespace Tests
             Assert.Equal("enable", standIn.Printer.Named["\"bt_multiconn\""]);
         }
 
+        [Fact]
+        public void BluetoothOfTheQ21BTSetKeepsItsSettingsHidden()
+        {
+            FormSetBTFunction form = new FormSetBTFunction(standIn.Connect("Q21BT"));
+            form.Show();
+            try
+            {
+                Assert.False(Field<GroupBox>(form, "groupBox3").Visible);
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
         private FormSetBTFunction2 SetBluetoothName(string name, string pin)
         {
             FormSetBTFunction2 form = new FormSetBTFunction2(standIn.Connect("HM-A400"));

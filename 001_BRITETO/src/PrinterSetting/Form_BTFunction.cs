@@ -226,14 +226,14 @@ namespace BRITETO.PrinterSetting
         {
             ControlPos cp = new ControlPos();
             cp.CtlControl = this.groupBox3;
-            cp.CtlVisible = true;
+            cp.CtlVisible = this.groupBox3.Visible;
             cp.CtlLeft = 9;
             cp.CtlTop = 9;
             LtFControlPos.Add(cp);
 
             cp = new ControlPos();
             cp.CtlControl = this.btnIntoUpdate;
-            cp.CtlVisible = true;
+            cp.CtlVisible = this.btnIntoUpdate.Visible;
             LtFControlPos.Add(cp);
 
             cp = new ControlPos();
