@@ -551,7 +551,7 @@ namespace BRITETO.Printer
         //UNI 指令驱动版本号
         public static string HLP_NIsGetPrinterDriverVersion = ",KM-300BU,KM-300S,";
         //支持DFU模式的机型列表
-        public static string NIsbtnDFU = Deli_POS + ",HM-C400,MPT-II-LV,MPT-III,TP808-i,TP808-Si,TP585i,";
+        public static string NIsbtnDFU = Deli_POS + ",HM-C400,MPTII-LV,MPT-III,TP808-i,TP808-Si,TP585i,";
         //不支持自动回传的机型添加读取中断内容 1912机型
         public static string a1 = ",KM-1100,";
         //无任何测试的机型

@@ -56,7 +56,7 @@ namespace BRITETO.Printer
         public static string CoName_HS_B = "HS_B";
         public static string CoName_Dalveto = "Dalveto";
 
-        public static int Area_1_Customer = 0;
+        public static int Area_1_Customer = 1;
         public static int Area_0_Factory = 0;
 
 
