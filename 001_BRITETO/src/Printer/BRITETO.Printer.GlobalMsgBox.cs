@@ -14,6 +14,7 @@ namespace BRITETO.Printer
             tmpfMsgBoxForm.SetInfo(tmpf_MsgStr);
 
             tmpfMsgBoxForm.ShowDialog();
+            tmpfMsgBoxForm.Dispose();
         }
         public static void ShowGMsgBoxForm(string tmpf_MsgStr, int tmpf_H = 113, int tmpf_W = 396)
         {
