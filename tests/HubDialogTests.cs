@@ -1,8 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Text;
 using System.Windows.Forms;
+using BRITETO.EntLib.Ports;
 using BRITETO.Printer;
 using BRITETO.Printer.PrinterConfigure;
 using BRITETO.PrinterSetting;
@@ -70,6 +74,32 @@ namespace Tests
             finally
             {
                 standIn.Printer.PaperOut = false;
+            }
+        }
+
+        [Theory]
+        [InlineData("MPT-III", 0, nameof(MyResources.ReciveDataError))]
+        [InlineData("TP808", 0, null)]
+        [InlineData("D45", 1, null)]
+        [InlineData("SM-L200", 2, null)]
+        public void StatusOfAPrinterThatDoesNotAnswerIsNotShownAsReady(string model, int protocol, string message)
+        {
+            TcpListener silent = new TcpListener(IPAddress.Loopback, 0);
+            silent.Start();
+            try
+            {
+                BasePrinter printer = PrinterUtility.CreatePrinterObject(model);
+                printer.SetPortsettings(new TCPIPSettings { IPAddress = "127.0.0.1", Port = ((IPEndPoint)silent.LocalEndpoint).Port });
+                FormPrinterStatus form = new FormPrinterStatus { WhichProtocol = protocol };
+                form.SetPrinter(printer);
+                List<string> boxes = Dialogs.Run(() => Dialogs.Press(form, "btnFreshPrinterStatus_Click", "btnFreshPrinterStatus"));
+                // the model's own read tells it in the status box, the others' by the timeout
+                Assert.Equal(message == null ? new[] { new TimeoutException().Message } : new string[0], boxes);
+                Assert.Equal(message == null ? "" : (string)typeof(MyResources).GetProperty(message).GetValue(null), Field<TextBox>(form, "txtBoxPrinterStatus").Text);
+            }
+            finally
+            {
+                silent.Stop();
             }
         }
 

@@ -123,7 +123,9 @@ namespace JalnoTra {
             printer.WriteData(data, data.Length);
             System.Threading.Thread.Sleep(20);
             readLen = printer.ReadData(ref back, 0, back.Length);
-            if (back[0] == 0) {
+            if (readLen != back.Length) {
+              txtBoxPrinterStatus.Text = MyResources.ReciveDataError;
+            } else if (back[0] == 0) {
               txtBoxPrinterStatus.Text = MyResources.msgPR;
             } else {
               txtBoxPrinterStatus.Text = MyResources.msgPNR;
@@ -287,7 +289,8 @@ namespace JalnoTra {
         }
         #endregion
       }
-      catch (Exception) {
+      catch (Exception exception) {
+        MessageBox.Show(exception.Message);
       }
       finally {
         if (printer != null && printer.IsPortOpen) {
@@ -314,7 +317,7 @@ namespace JalnoTra {
       byte[] readIsOff = new byte[1];
 
       printer.SendSimpleCommand(Command.TransmitOnlinePrinter);
-      printer.ReadData(ref readIsOff, 0, readIsOff.Length);
+      printer.ReadData(ref readIsOff, 0, readIsOff.Length, 1, true);
 
       offline = (((readIsOff[0] & comBine[4]) > 0) ? true : false);
       if (offline) {
@@ -324,7 +327,7 @@ namespace JalnoTra {
         byte[] back = new byte[1];
         txtBoxPrinterStatus.Text += MyResources.printerIsOffline + "\r\n";
         printer.SendSimpleCommand(Command.TransmitOnlinePrinter_R);
-        printer.ReadData(ref back, 0, back.Length);
+        printer.ReadData(ref back, 0, back.Length, 1, true);
         if (!GlobalConst.PPTII_A_Series.Contains("," + printer.ModelName + ",")) {
           coverOpen = (((back[0] & comBine[5]) > 0) ? true : false);
           if (coverOpen) {
@@ -359,7 +362,7 @@ namespace JalnoTra {
       byte[] readErrorState = new byte[1];
 
       printer.SendSimpleCommand(Command.TransmitErrorState);
-      printer.ReadData(ref readErrorState, 0, readErrorState.Length);
+      printer.ReadData(ref readErrorState, 0, readErrorState.Length, 1, true);
 
       if (!GlobalConst.PPTII_A_Series.Contains("," + printer.ModelName + ",")) {
         cutterError = (((readErrorState[0] & comBine[4]) > 0) ? true : false);
@@ -390,7 +393,7 @@ namespace JalnoTra {
     /// </summary>
     private void selectPrinterStatusInfo() {
       printer.SendSimpleCommand(Command.TransmitPaperSensorState);
-      printer.ReadData(ref readPaperStatus, 0, readPaperStatus.Length);
+      printer.ReadData(ref readPaperStatus, 0, readPaperStatus.Length, 1, true);
 
       //Roll paper near end sensor
       if (GlobalConst.PPTII_A_Series.Contains("," + printer.ModelName + ",")) {
@@ -440,7 +443,7 @@ namespace JalnoTra {
       byte[] data = new byte[3] { 27, 33, 63 };
       byte[] back = new byte[1];
       printer.WriteData(data, data.Length);
-      printer.ReadData(ref back, 0, back.Length);
+      printer.ReadData(ref back, 0, back.Length, 1, true);
       //外盖是否打开
       coverOpen = ((back[0] & comBine[1]) > 0) ? true : false;
       if (coverOpen) {
@@ -468,7 +471,7 @@ namespace JalnoTra {
       byte[] data = new byte[5] { 27, 30, 123, 125, 5 };
       byte[] back = new byte[9];
       printer.WriteData(data, data.Length);
-      printer.ReadData(ref back, 0, back.Length);
+      printer.ReadData(ref back, 0, back.Length, 1, true);
       paperNear = (((back[2] & comBine[2]) > 0) ? true : false);
       if (paperNear) {
         res += MyResources.coverIsOpen + "\r\n";
@@ -505,7 +508,7 @@ namespace JalnoTra {
 
       byte x = (byte)((back[7] & 0xf0) >> 1);
       byte y = (byte)((back[7] & 0x0f));
-      int count = (int)((x & y) >> 1);
+      int count = (int)((x | y) >> 1);
       res += MyResources.ETBCommandCount + count + "\r\n";
       txtBoxPrinterStatus.Text = res;
     }
