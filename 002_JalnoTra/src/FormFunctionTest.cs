@@ -726,7 +726,7 @@ namespace JalnoTra
                                             this.printer.WriteData(buf, 4);
                                         }
                                         new BRITETO.Printer.Settings.FormDownloadFonts(this.printer).ShowDialog();
-                                        if (oldProtocol == 2)
+                                        if (GlobalConst.StarProtocol.Contains(this.strPrinterName) && (oldProtocol == 2))
                                         {
                                             if (!this.printer.IsPortOpen)
                                             {
@@ -1357,6 +1357,10 @@ namespace JalnoTra
                     {
                         new FormDFU(this.printer) { bSendCMD = false }.ShowDialog();
                     }
+                    else
+                    {
+                        MessageBox.Show(ex.Message);
+                    }
                 }
                 finally
                 {
@@ -1390,7 +1394,7 @@ namespace JalnoTra
                 {
                     if (this._IsDALNERIX)
                     {
-                        string strhpprtPath = run.GetValue("HPRTYDYZSServer").ToString();
+                        string strhpprtPath = run.GetValue("HPRTYDYZSServer", "").ToString();
                         if (File.Exists(strhpprtPath))
                         {
                             strhpprtPath = Path.GetDirectoryName(strhpprtPath) + @"\";
@@ -1399,7 +1403,7 @@ namespace JalnoTra
                     }
                     if (this._IsKM)
                     {
-                        string strkmPath = run.GetValue("KMCustomerServer").ToString();
+                        string strkmPath = run.GetValue("KMCustomerServer", "").ToString();
                         if (File.Exists(strkmPath))
                         {
                             strkmPath = Path.GetDirectoryName(strkmPath) + @"\";
