@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 using BRITETO.Printer;
 using BRITETO.PrinterSetting;
@@ -148,6 +150,27 @@ namespace Tests
             Assert.Equal(new[] { "Settings succeeded." }, boxes);
             Assert.Equal(new[] { "3寸黑标", "3", "15", "120", "4", "2", "1", "1" }, shown);
             Assert.Equal(new byte[] { 0x84, 0x03, 0, 0 }, standIn.Printer.Keys[Command_Key.PARA_suspend_time]);
+        }
+
+        [Fact]
+        public void AStarPrinterIsSwitchedToEscForItsDialogAndBack()
+        {
+            standIn.Printer.Protocol = (byte)BasePrinter.STAR_PROTOCOL;
+            try
+            {
+                int before = standIn.Capture().Length;
+                List<string> boxes = UtilityStartTests.InMainWindow(new UtilityStartTests(standIn).ListWith("MPTEII"), "", main =>
+                    Dialogs.Run(() => Dialogs.Press(main, "Do", "btnParameterSetting")));
+                Func<string> sent = () => Encoding.GetEncoding(28591).GetString(standIn.Capture().Skip(before).ToArray());
+                string toEsc = "\x1B\x1B\x80\x00", toStar = "\x1B\x1B\x80\x01";
+                Assert.Empty(boxes);
+                standIn.WaitFor(() => sent().Contains(toStar));
+                Assert.InRange(sent().IndexOf(toEsc), 0, sent().IndexOf(toStar));
+            }
+            finally
+            {
+                standIn.Printer.Protocol = (byte)BasePrinter.ESC_PROTOCOL;
+            }
         }
 
         [Theory]
