@@ -223,21 +223,23 @@ namespace Tests
         }
 
         [Fact]
-        public void LearnFlagIsReadAndCleared()
+        public void LearnFlagIsReadAndKept()
         {
             standIn.Printer.LearnFlag = 7;
             FormCLSLearnFlag form = LearnFlag();
             Dialogs.Press(form, "btnRead_Click", "btnRead");
             Assert.Equal("7", Field<TextBox>(form, "txtFlagValue").Text);
-            Assert.Equal(0, standIn.Printer.LearnFlag);
+            Assert.Equal(7, standIn.Printer.LearnFlag);
         }
 
         [Fact]
-        public void LearnFlagWriteSendsItsCommand()
+        public void LearnFlagWriteClearsIt()
         {
+            standIn.Printer.LearnFlag = 7;
             int before = standIn.Capture().Length;
             Assert.Equal(new[] { MyResources.sendCodeSuccess }, Dialogs.Run(() => Dialogs.Press(LearnFlag(), "btnWrite_Click", "btnWrite")));
-            standIn.WaitFor(() => Encoding.ASCII.GetString(standIn.Capture()).Substring(before) == "ZZZGETLEARNFLAG\r\n");
+            standIn.WaitFor(() => Encoding.ASCII.GetString(standIn.Capture()).Substring(before) == "ZZZCLSLEARNFLAG\r\n");
+            Assert.Equal(0, standIn.Printer.LearnFlag);
         }
 
         private static FormUSBSetting Usb(BasePrinter printer)
