@@ -215,6 +215,22 @@ namespace Tests
             Assert.Equal(wanted, cut.Checked);
         }
 
+        [Theory]
+        [InlineData("TP808", "txtPrintStartPosition", "-", "0")]
+        [InlineData("TP808", "txtCutterStartPosition", " ", "0")]
+        [InlineData("TP808-i", "txtPrintStartPosition", "20", "10")]
+        public void BlackMarkPositionLeftIsKeptWithinItsLimits(string model, string box, string typed, string kept)
+        {
+            BasePrinter printer = standIn.Connect(model);
+            FormBlackMarkSetting form = new FormBlackMarkSetting();
+            form.SetPrinter(printer);
+            Dialogs.Press(form, "FormBlackMarkSetting_Load", "btnRead");
+            printer.ClosePort();
+            Field<TextBox>(form, box).Text = typed;
+            Dialogs.Press(form, "CheckValue", box);
+            Assert.Equal(kept, Field<TextBox>(form, box).Text);
+        }
+
         private FormCLSLearnFlag LearnFlag()
         {
             FormCLSLearnFlag form = new FormCLSLearnFlag();

@@ -227,7 +227,7 @@ namespace JalnoTra
                             bSend = printer.UnionArray(bSend, emptyParameter);
                         }
                         printer.WriteData(bSend, bSend.Length);
-                        if (GlobalConst.IsbtnBlackMarkSettingNoRestar.Contains("'" + printer.ModelName + "'"))
+                        if (GlobalConst.IsbtnBlackMarkSettingNoRestar.Contains(PrinterName))
                         {
                             MessageBox.Show(MyResources.CodePageOK);
                         }
@@ -339,7 +339,8 @@ namespace JalnoTra
         /// <param name="e"></param>
         private void CheckValue(object sender, EventArgs e)
         {
-            if (((TextBox)sender).Text == "")
+            int value;
+            if (!Int32.TryParse(((TextBox)sender).Text.Trim(), out value))
             {
                 ((TextBox)sender).Text = "0";
             }
@@ -351,7 +352,7 @@ namespace JalnoTra
                     this.txtPrintStartPosition.Text = MinPSP.ToString();
                 }
 
-                if (GlobalConst.IsbtnBlackMarkSetting_808i.Contains("'" + printer.ModelName + "'"))
+                if (GlobalConst.IsbtnBlackMarkSetting_808i.Contains(PrinterName))
                 {
                     if (Int32.Parse(this.txtPrintStartPosition.Text.Trim()) > Math.Abs(MinPSP))
                     {
@@ -365,7 +366,7 @@ namespace JalnoTra
                 {
                     this.txtCutterStartPosition.Text = MinCSP.ToString();
                 }
-                if (GlobalConst.IsbtnBlackMarkSetting_808i.Contains("'" + printer.ModelName + "'"))
+                if (GlobalConst.IsbtnBlackMarkSetting_808i.Contains(PrinterName))
                 {
                     if (Int32.Parse(this.txtCutterStartPosition.Text.Trim()) > Math.Abs(MinPSP))
                     {
