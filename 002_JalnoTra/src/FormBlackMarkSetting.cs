@@ -70,6 +70,17 @@ namespace JalnoTra
             this.Close();
         }
         /// <summary>
+        /// The port this form opened is closed with it.
+        /// </summary>
+        private void FormBlackMarkSetting_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            if (thisOpened)
+            {
+                printer.ClosePort();
+                thisOpened = false;
+            }
+        }
+        /// <summary>
         /// 获取和保存数据
         /// </summary>
         /// <param name="sender"></param>
@@ -189,7 +200,7 @@ namespace JalnoTra
                     {
                         int i = Int32.Parse(this.txtPrintStartPosition.Text);
                         bCmd = new byte[] { 0x1D, 0x28, 0x46, 0x04, 0x00, 0x01, 0x00, 0x00, 0x00 };
-                        bCmd[6] = (byte)(i > 0 ? 0 : 1);
+                        bCmd[6] = (byte)(i < 0 ? 1 : 0);
                         i = (int)Math.Round(Math.Abs(i) / this.iDpi);
                         bCmd[7] = (byte)(i % 256);
                         bCmd[8] = (byte)(i / 256);
@@ -202,7 +213,7 @@ namespace JalnoTra
                     {
                         int i = Int32.Parse(this.txtCutterStartPosition.Text);
                         bCmd = new byte[] { 0x1D, 0x28, 0x46, 0x04, 0x00, 0x02, 0x00, 0x00, 0x00 };
-                        bCmd[6] = (byte)(i > 0 ? 0 : 1);
+                        bCmd[6] = (byte)(i < 0 ? 1 : 0);
                         i = (int)Math.Round(Math.Abs(i) / this.iDpi);
                         bCmd[7] = (byte)(i % 256);
                         bCmd[8] = (byte)(i / 256);
@@ -299,8 +310,8 @@ namespace JalnoTra
                 {
                     lblPSP.Text = "(>=-11mm)";
                     lblCSP.Text = "(>=-22mm)";
-                    MinPSP = -14;
-                    MinCSP = -25;
+                    MinPSP = -11;
+                    MinCSP = -22;
                 }
                 else
                 {
@@ -665,6 +676,7 @@ namespace JalnoTra
             this.Name = "FormBlackMarkSetting";
             this.ShowIcon = false;
             this.Load += new System.EventHandler(this.FormBlackMarkSetting_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormBlackMarkSetting_FormClosed);
             this.gpbSensorPosition.ResumeLayout(false);
             this.gpbSensorPosition.PerformLayout();
             this.gpbBMS.ResumeLayout(false);
