@@ -144,6 +144,16 @@ namespace Tests
         }
 
         [Fact]
+        public void IdAndSnWriteThatFailsIsTold()
+        {
+            FormSetingIDSN form = IdSn("TP808");
+            Field<TextBox>(form, "txtSNL").Text = "8a";
+            Field<TextBox>(form, "txtPrinterID").Text = "BOARD-7";
+            Field<TextBox>(form, "txtPrinterSN").Text = "SN000123";
+            Assert.Equal(new[] { "Input string was not in a correct format." }, Dialogs.Run(() => Dialogs.Press(form, "DO", "btnWrite")));
+        }
+
+        [Fact]
         public void IdAndSnWrittenReadBack()
         {
             FormSetingIDSN form = IdSn("TP808");

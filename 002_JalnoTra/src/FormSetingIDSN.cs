@@ -181,7 +181,7 @@ namespace JalnoTra
                 case Action.Read:
                     string[] strObjs = null;
                     string tempStr = System.IO.File.ReadAllText(SaveFilePath);
-                    strObjs = (tempStr.Trim().IndexOf(',') > 0 ? tempStr : ",,").Split(new char[] { ',' });
+                    strObjs = (tempStr.Trim().IndexOf(',') >= 0 ? tempStr : ",,").Split(new char[] { ',' });
                     if (checkPrintID.Checked && IsGDS == false)
                     {
                         if (owd8f)
@@ -439,8 +439,9 @@ namespace JalnoTra
                         System.IO.File.WriteAllText(SaveFilePath, cmbPrinterName.Text.Trim() + "," + cmbFactoryInfo.Text.Trim() + "," + txtSNL.Text.Trim() + "," + cmbHTPN.Text.Trim());
                         MessageBox.Show("Command is Send.");
                     }
-                    catch (Exception)
+                    catch (Exception f)
                     {
+                        CurrentError.ExceptionHandler.ProcessException(this, f);
                     }
                     break;
                 case Action.Print:
