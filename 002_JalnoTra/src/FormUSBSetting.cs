@@ -156,7 +156,7 @@ namespace JalnoTra
                     this.printer.WriteData(buffer2, 7);
                     Thread.Sleep(50);
                     int num = this.printer.ReadData(ref recevebuff, 0, recevebuff.Length, 3);
-                    if (num > 0)
+                    if (num > 4)
                     {
                         this.rdoVS.Checked = recevebuff[4] == 0x30;
                         this.rdoUSB.Checked = recevebuff[4] == 0x31;
