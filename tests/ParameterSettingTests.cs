@@ -4,6 +4,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using BRITETO.Printer;
+using BRITETO.Printer.PrinterConfigure;
 using BRITETO.PrinterSetting;
 using BRITETO.PrinterSetting.CommonCommand;
 using Xunit;
@@ -22,11 +23,12 @@ namespace Tests
         /// <summary>
         /// Shows the dialog; once it has loaded, onOpen reads or sets its controls; then it closes.
         /// Returns the texts of the message boxes it showed. onOpen runs from the dialog's own
-        /// message loop, so that the boxes it opens are answered.
+        /// message loop, so that the boxes it opens are answered; the dialog closes even when
+        /// onOpen throws.
         /// </summary>
         private static List<string> Show(Form form, Action<Form> onOpen)
         {
-            return Dialogs.Run(() => form.ShowDialog(), f => f.BeginInvoke((Action)(() => { onOpen(f); f.Close(); })));
+            return Dialogs.Run(() => form.ShowDialog(), f => f.BeginInvoke((Action)(() => { try { onOpen(f); } finally { f.Close(); } })));
         }
 
         private static void SetN31(Form f, int paper, int density, int speed, string position)
@@ -171,6 +173,26 @@ namespace Tests
             {
                 standIn.Printer.Protocol = (byte)BasePrinter.ESC_PROTOCOL;
             }
+        }
+
+        [Fact]
+        public void A400KeepsAValueItCannotShowAndRefusesAFraction()
+        {
+            standIn.Printer.Keys[Command_Key.PARA_power_off_time] = new byte[] { 125, 0, 0, 0 };
+            standIn.Printer.Keys[Command_Key.PARA_position_to_print] = new byte[] { 0, 0 };
+            standIn.Printer.Keys[Command_Key.PARA_print_density] = new byte[] { 0 };
+            List<string> boxes = Show(new FormSetting_A400(standIn.Connect("HM-A400")), f =>
+            {
+                // the key filter lets '.' through
+                Dialogs.Field<TextBox>(f, "textBox1").Text = "1.";
+                Dialogs.Press(f, "btnWrite_Click", "btnWrite");
+                Dialogs.Field<TextBox>(f, "textBox1").Text = "1";
+                Dialogs.Press(f, "btnWrite_Click", "btnWrite");
+            });
+            // the start position is written after the power-off time
+            standIn.WaitFor(() => standIn.Printer.Keys[Command_Key.PARA_position_to_print][0] == 8);
+            Assert.Equal(new[] { string.Format(ResourceMine.StartPageBritetoPosRange, 0, 5), "Settings succeeded." }, boxes);
+            Assert.Equal(new byte[] { 125, 0, 0, 0 }, standIn.Printer.Keys[Command_Key.PARA_power_off_time]);
         }
 
         [Theory]

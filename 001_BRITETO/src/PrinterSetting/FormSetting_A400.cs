@@ -302,19 +302,25 @@ namespace BRITETO.PrinterSetting
                 }
 
                 ComboBoxItem_PaperType tmp = cmbPaperType.SelectedItem as ComboBoxItem_PaperType;
-                // With no paper type selected, 0 is written.
-                rk.SetVal(Type, Command_Key.PARA_paper_mode, (byte)(tmp == null ? 0 : tmp.Value));
-                rk.SetVal(Type, Command_Key.PARA_print_density, (byte)this.cmbPrintDensity.SelectedIndex);
+                // A combo left unselected, because the device's value has no entry or its read
+                // failed, is not written, so the device keeps its value.
+                if (tmp != null)
+                    rk.SetVal(Type, Command_Key.PARA_paper_mode, (byte)tmp.Value);
+                if (this.cmbPrintDensity.SelectedIndex >= 0)
+                    rk.SetVal(Type, Command_Key.PARA_print_density, (byte)this.cmbPrintDensity.SelectedIndex);
                 // Minutes become seconds: 5 writes 300. Empty text throws here, and the catch
                 // below reports it.
                 rk.SetVal(Type, Command_Key.PARA_suspend_time, int.Parse(this.cmbStandBy.Text) * 60);
-                rk.SetVal(Type, Command_Key.PARA_power_off_time, this.comboBox2.SelectedIndex * 10);
+                if (this.comboBox2.SelectedIndex >= 0)
+                    rk.SetVal(Type, Command_Key.PARA_power_off_time, this.comboBox2.SelectedIndex * 10);
                 // A shown 5 is written as 40. CheckValid limits the shown value to 0..5, so the
                 // written value stays within 0..40.
                 rk.SetVal(Type, Command_Key.PARA_position_to_cut, (short)(short.Parse(this.txtFeedAfterLocation.Text) * 8));
                 rk.SetVal(Type, Command_Key.PARA_position_to_print, (short)(short.Parse(this.textBox1.Text) * 8));
-                rk.SetVal(Type, Command_Key.PARA_protocol, (byte)this.comboBox4.SelectedIndex);
-                rk.SetVal(Type, Command_Key.PARA_feed_after_cover_in, (byte)this.comboBox1.SelectedIndex);
+                if (this.comboBox4.SelectedIndex >= 0)
+                    rk.SetVal(Type, Command_Key.PARA_protocol, (byte)this.comboBox4.SelectedIndex);
+                if (this.comboBox1.SelectedIndex >= 0)
+                    rk.SetVal(Type, Command_Key.PARA_feed_after_cover_in, (byte)this.comboBox1.SelectedIndex);
                 // The reset is sent only after every SetVal has succeeded. An exception skips both
                 // the reset and the success message.
                 rk.DoActive(Command_Key.DO_reset_printer);
@@ -327,7 +333,7 @@ namespace BRITETO.PrinterSetting
             }
             finally
             {
-                if (printer.IsPortOpen)
+                if (!bClose && printer.IsPortOpen)
                 {
                     printer.ClosePort();
                 }
@@ -352,10 +358,15 @@ namespace BRITETO.PrinterSetting
         {
             // Empty text is replaced with "0". Assigning Text raises TextChanged again, and that
             // call passes straight through because "0" is in range. Values above 5 are clamped to
-            // "5".
+            // "5". Text that is no whole number, such as "1.", is left for CheckValid to refuse.
+            int tmpvVal;
             if (((TextBox)sender).Text.Trim() == "")
             {
                 ((TextBox)sender).Text = "0";
+                return;
+            }
+            if (!int.TryParse(((TextBox)sender).Text.Trim(), out tmpvVal))
+            {
                 return;
             }
             if (sender == txtFeedAfterLocation)
