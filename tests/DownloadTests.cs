@@ -41,21 +41,27 @@ namespace Tests
         }
 
         [Fact]
-        public void CancelStopsTheFontDownload()
+        public void CancelStopsTheFontDownloadBeforeTheNextOne()
         {
             byte[] font = new byte[20000];
+            byte[] next = new byte[4000];
+            new Random(5).NextBytes(next);
             using (FormDownloadFonts form = new FormDownloadFonts(standIn.Connect("TP80BE"), "HeadFile"))
             {
                 uscDownloadUserFonts fonts = Show(form, font);
-                // the worker waits for the UI thread at its first notice, after the head
+                // each worker waits for the UI thread at its first notice, after the head
                 List<string> boxes = Dialogs.Run(() => Download(fonts, () =>
                 {
                     standIn.WaitFor(() => Encoding.ASCII.GetString(standIn.Capture()).Contains("download HeadFile gb18030 20000"));
                     Dialogs.Press(fonts, "btnCancel_Click", "btnCancel");
+                    Assert.False(standIn.Printer.Fonts.ContainsKey("HeadFile gb18030"));
+                    Assert.True(Dialogs.Field<Button>(fonts, "btnDownload").Visible);
+                    File.WriteAllBytes(Dialogs.Field<TextBox>(fonts, "txtSelectedFile").Text, next);
+                    Dialogs.Press(fonts, "btnDownload_Click", "btnDownload");
+                    standIn.WaitFor(() => Encoding.ASCII.GetString(standIn.Capture()).Contains("download HeadFile gb18030 4000"));
                 }));
-                Assert.Empty(boxes);
-                Assert.False(standIn.Printer.Fonts.ContainsKey("HeadFile gb18030"));
-                Assert.True(Dialogs.Field<Button>(fonts, "btnDownload").Visible);
+                Assert.Equal(new[] { ResourceMine.FontDownloadSuccess }, boxes);
+                Assert.Equal(next, standIn.Printer.Fonts["HeadFile gb18030"]);
             }
         }
 

@@ -13,6 +13,7 @@ namespace BRITETO.Printer.Settings
         private Thread downloadThread = null;
         public BasePrinter printer = null;
         private string l1;
+        private string fontFile;
         private bool ok = false;
         private int tempTotal;
         private int tempNo;
@@ -66,8 +67,9 @@ namespace BRITETO.Printer.Settings
                 MessageBox.Show(ResourceMine.noChoiceFile);
                 return;
             }
-            // Read on the UI thread before the worker starts, lower-cased.
+            // Read on the UI thread before the worker starts, the font type lower-cased.
             l1 = comboBox1.Text.ToLower();
+            fontFile = txtSelectedFile.Text;
 
             comboBox1.Enabled = false;
             
@@ -93,7 +95,7 @@ namespace BRITETO.Printer.Settings
             Thread.CurrentThread.CurrentCulture = new CultureInfo(GlobalConst.CurCulture);
             Thread.CurrentThread.CurrentUICulture = new CultureInfo(GlobalConst.CurCulture);
             printer.SetDownloadEvent(lblStatus, new DownloadNoticeEvent(ReceiveNotice));
-            ok = printer.DownloadUserFont(txtSelectedFile.Text, l1);
+            ok = printer.DownloadUserFont(fontFile, l1);
             // A failure was told by its Error notice and a cancel restored the controls, so only a
             // success is told here, marshalled to the UI thread.
             if (ok)
@@ -157,8 +159,14 @@ namespace BRITETO.Printer.Settings
             try
             {
                 this.printer.CancelCommunication = true;
-                // Waits 1 s after setting the flag before the controls are restored.
+                // Waits 1 s after setting the flag, then until the worker has stopped, letting its
+                // notices through, before the controls are restored, so a late end does not reach
+                // the next download.
                 Thread.Sleep(1000);
+                while (!downloadThread.Join(10))
+                {
+                    Application.DoEvents();
+                }
                 downloadCompleted(sender, e);
             }
             catch { }
