@@ -261,7 +261,7 @@ namespace BRITETO.Printer
                         System.Threading.Thread.Sleep(50);
                         if (nt >= 3)
                             break;
-                    } while (++ni < 5);
+                    } while (++ni < 5 || GlobalCmnVar.GetTickDiff(t_ErrB, Environment.TickCount) < nTimeOutVal);
 
                     if (nt == 3)
                     {
@@ -270,7 +270,10 @@ namespace BRITETO.Printer
                             result = true;
                     }
                     else
+                    {
+                        printer.ClosePort();
                         throw new System.TimeoutException();
+                    }
                 }
                 printer.ClosePort();
                 return result;
@@ -388,7 +391,7 @@ namespace BRITETO.Printer
                         System.Threading.Thread.Sleep(50);
                         if (nt >= 3)
                             break;
-                    } while (++ni < 5);
+                    } while (++ni < 5 || GlobalCmnVar.GetTickDiff(t_ErrB, Environment.TickCount) < nTimeOutVal);
 
                     if (nt == 3)
                     {
@@ -397,7 +400,10 @@ namespace BRITETO.Printer
                             result = true;
                     }
                     else
+                    {
+                        printer.ClosePort();
                         throw new System.TimeoutException();
+                    }
                 }
                 printer.ClosePort();
                 return result;
@@ -579,7 +585,7 @@ namespace BRITETO.Printer
                         System.Threading.Thread.Sleep(50);
                         if (nt >= 3)
                             break;
-                    } while (++ni < 5);
+                    } while (++ni < 5 || GlobalCmnVar.GetTickDiff(t_ErrB, Environment.TickCount) < nTimeOutVal);
 
                     if (nt == 3)
                     {
@@ -588,7 +594,10 @@ namespace BRITETO.Printer
                             result = true;
                     }
                     else
+                    {
+                        printer.ClosePort();
                         throw new System.TimeoutException();
+                    }
                 }
                 printer.ClosePort();
                 return result;
