@@ -163,7 +163,7 @@ namespace BRITETO.PrinterSetting
 
                     byte[] byteRecv = new byte[6];
                     int i = this.printer.ReadData(ref byteRecv, 0, byteRecv.Length);
-                    if (i > 0)
+                    if (i > 4)
                     {
                         this.cmbCodeTable.Text = this.printer.GetPATCodeTableIndex(string.Empty, (byteRecv[4] - '0').ToString());
                     }
