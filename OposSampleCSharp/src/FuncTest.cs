@@ -666,13 +666,12 @@ namespace OposSample_CSharp
                                            PTR_BC_TEXT_BELOW);     /* The Column Of to print*/
                 strBarcode = "1234567890abcdefghijklmnopqrstuvwxyzabcd";
                 posprinter1.PrintNormal(PTR_S_RECEIPT, "QRCode:"+strBarcode + '\n');
-                // PTR_BM_CENTER has the same value (-2) as PTR_BC_CENTER.
                 posprinter1.PrintBarCode(PTR_S_RECEIPT,            /* Station */
                                            strBarcode,             /* Data, see the CapTransaction to */
                                            PTR_BCS_QRCODE,          /* The Symobology of barcode */
                                            200,              /* The Data how height to print,*/
                                            200,              /* The Width to print.*/
-                                           PTR_BM_CENTER,                 /* The Alignment of barcode*/
+                                           PTR_BC_CENTER,                 /* The Alignment of barcode*/
                                            PTR_BC_TEXT_BELOW);     /* The Column Of to print*/
                 lblInfo.Text = "Print Barcode sample.";
                 MessageBox.Show("Print Barcode sample.");
@@ -770,7 +769,7 @@ namespace OposSample_CSharp
                                                PTR_BCS_Code128,    /* The Symbology of barcode */
                                                100,                /* The Data how height to print * /depand of: PrintBarCodeCapStyle */
                                                300,                /* The Width to print. */
-                                               PTR_BM_CENTER,             /* The Alignment of barcode */
+                                               PTR_BC_CENTER,             /* The Alignment of barcode */
                                                PTR_BC_TEXT_BELOW); /* The Column Of to print, depend of: CapRecBarCode*/
                 // End printer transaction
                 posprinter1.TransactionPrint(PTR_S_RECEIPT, PTR_TP_NORMAL);
@@ -1041,8 +1040,7 @@ namespace OposSample_CSharp
                     1000,
                     OPOSERREXT,
                     OPOSERREXT);
-                    // 0 is OPOS_SUCCESS.
-                    if (0 == intOpenResult)
+                    if (OPOS_SUCCESS == intOpenResult)
                         MessageBox.Show("WaitForDrawerClose Success!");
                     else if (OPOS_E_TIMEOUT == intOpenResult)
                         MessageBox.Show("TimeOut!");
