@@ -560,17 +560,17 @@ namespace OposSample_CSharp
         /// </summary>
         private void Do(object sender, System.EventArgs e)
         {
-            int result;
+            int barWidth;
             string strBarcode;
             double total;
             int receiptWide, index;
             String strDate, strP, strShopName, strTemp;
             string[] strItems;
             float[] itemCosts;
-            string rd;
-            int leftpadding, line, t, barHeight;
+            string strPadding;
+            int leftpadding, line, pageWidth, barHeight;
             bool BarCodePrinted;
-            int pos;
+            int rotateFlags;
             if (!isOpenedPrinter)
             {
                 OpenOposPrinter(strPrinter);
@@ -651,17 +651,16 @@ namespace OposSample_CSharp
             }
             else if (sender == btnPrintBarcode)
             {
-                // result is reused as the barcode width. Height and width are read in the current
-                // MapMode units.
+                // Height and width are read in the current MapMode units.
                 barHeight      = 50;
-                result         = 3;
+                barWidth       = 3;
                 strBarcode     = "123456789012";
                 posprinter1.PrintNormal(PTR_S_RECEIPT, "Code128 Auto:"+strBarcode + '\n');
                 posprinter1.PrintBarCode(PTR_S_RECEIPT,            /* Station */
                                            strBarcode,             /* Data, see the CapTransaction to */
                                            PTR_BCS_Code128,        /* The Symbology of barcode */
                                            barHeight,              /* The Data how height to print, depand of: PrintBarCodeCapStyle, type is mils(add zero on End) */
-                                           result,                 /* The Width to print, depand of: PrintBarCodeCapStyle */
+                                           barWidth,               /* The Width to print, depand of: PrintBarCodeCapStyle */
                                            PTR_BC_LEFT,            /* The Alignment of barcode*/
                                            PTR_BC_TEXT_BELOW);     /* The Column Of to print*/
                 strBarcode = "1234567890abcdefghijklmnopqrstuvwxyzabcd";
@@ -740,12 +739,12 @@ namespace OposSample_CSharp
                 strShopName = total.ToString("$#.00");
                 posprinter1.PrintNormal(PTR_S_RECEIPT,  strTemp + ESC + "|rA" + strShopName + "\n");
                 strTemp = "tax   5.0%";
-                rd= "";
+                strPadding= "";
                 // Pads between label and amount to the full line width. For a 42-column receipt:
                 // 42 - (10 + 7) = 25 spaces, where 10 is "tax   5.0%" and 7 is "$150.00". PadLeft
                 // throws ArgumentOutOfRangeException when RecLineChars is under 17.
-                rd=rd.PadLeft(receiptWide - (strTemp.Length + strShopName.Length), ' ');
-                posprinter1.PrintNormal(PTR_S_RECEIPT, ESC + "|uC" + strTemp + rd + ESC + "|rA" + strShopName + "\n");
+                strPadding=strPadding.PadLeft(receiptWide - (strTemp.Length + strShopName.Length), ' ');
+                posprinter1.PrintNormal(PTR_S_RECEIPT, ESC + "|uC" + strTemp + strPadding + ESC + "|rA" + strShopName + "\n");
                 strTemp = "total";
                 // total is a double, so total * 1.05 is computed in double: 150 * 1.05 gives
                 // 157.5, printed as "$157.50".
@@ -809,11 +808,11 @@ namespace OposSample_CSharp
                 posprinter1.PageModePrint(PTR_PM_PAGE_MODE);
 
                 // Get page width
-                t = Convert.ToInt32(posprinter1.PageModeArea.Substring(0, posprinter1.PageModeArea.IndexOf(',')));
+                pageWidth = Convert.ToInt32(posprinter1.PageModeArea.Substring(0, posprinter1.PageModeArea.IndexOf(',')));
                 // PageModeArea reads as "width,height"; only the text before the first comma is
-                // kept. For "512,1662", t is 512 and the print area becomes "0,0,512,800". With no
-                // comma, IndexOf gives -1 and Substring throws.
-                posprinter1.PageModePrintArea = "0,0," + t.ToString().Trim() + ",800";
+                // kept. For "512,1662", pageWidth is 512 and the print area becomes
+                // "0,0,512,800". With no comma, IndexOf gives -1 and Substring throws.
+                posprinter1.PageModePrintArea = "0,0," + pageWidth.ToString().Trim() + ",800";
                 // Set horizontal(x) position of draw point
                 posprinter1.PageModeHorizontalPosition = 0;
                 // Set vertical (y) position of draw point
@@ -881,14 +880,14 @@ namespace OposSample_CSharp
                 // The two flags ask for barcodes and bitmaps to be rotated along with the text:
                 // 4096 + 8192 = 12288, and with PTR_RP_LEFT90 the value passed is 258 + 12288 =
                 // 12546.
-                pos          = PTR_RP_BARCODE + PTR_RP_BITMAP;
+                rotateFlags  = PTR_RP_BARCODE + PTR_RP_BITMAP;
                 strDate = DateTime.Now.ToString("yyyy-MM-dd");
                 strP = "1234567890";
 
                 // Everything printed until RotatePrint(PTR_RP_NORMAL) below is held and printed
                 // turned 90 degrees left.
                 posprinter1.RotatePrint(PTR_S_RECEIPT,         
-                                        PTR_RP_LEFT90 + pos);  
+                                        PTR_RP_LEFT90 + rotateFlags);  
 
                 // Only this test reads is58printer; the narrow branch uses fewer padding spaces so
                 // each line fits a narrower paper.
@@ -965,7 +964,7 @@ namespace OposSample_CSharp
         /// </summary>
         private void Do_CashDrawer(object sender, System.EventArgs e)
         {
-            int intOpenResult, intCashDrawerState;
+            int intOpenResult, intOpenDrawerCalls;
             bool beginFlag;
             if (!isOpenedCashDrawer)
             {
@@ -985,12 +984,11 @@ namespace OposSample_CSharp
             else if (sender == btnOpenDrawer)
             {
                 intOpenResult = 0;
-                intCashDrawerState = 0;
+                intOpenDrawerCalls = 0;
                 beginFlag = true;
 
                 // Calls OpenDrawer again at once while it returns OPOS_E_BUSY, up to 1000 calls in
-                // total; any other result ends the loop after one call. intCashDrawerState is used
-                // only as the call counter.
+                // total; any other result ends the loop after one call.
                 while (beginFlag)
                 {
                     beginFlag = false;
@@ -1003,8 +1001,8 @@ namespace OposSample_CSharp
                         MessageBox.Show("Open CashDrawer Fail!");
                         return;
                     }
-                    intCashDrawerState = intCashDrawerState + 1;
-                    if (intCashDrawerState < 1000)
+                    intOpenDrawerCalls = intOpenDrawerCalls + 1;
+                    if (intOpenDrawerCalls < 1000)
                     {
                         if (intOpenResult == OPOS_E_BUSY)
                         {
