@@ -546,7 +546,7 @@ namespace JalnoTra
                                 }
                                 else if (GlobalConst.TP80_ParameterSetting.Contains(this.strPrinterName))
                                 {
-                                    new BRITETO.PrinterSetting.Form1(this.printer).ShowDialog();
+                                    new BRITETO.PrinterSetting.FormSetting_TP80(this.printer).ShowDialog();
                                 }
                                 else if (GlobalConst.SPL900_ParaSetting.Contains(this.strPrinterName))
                                 {

@@ -5,9 +5,9 @@ namespace BRITETO.PrinterSetting
     // The parameter dialogs of models that have none of their own: each is FormSetting_N31
     // (paper mode, density, speed, cut position), opened as its caller opens it.
 
-    public class Form1 : FormSetting_N31
+    public class FormSetting_TP80 : FormSetting_N31
     {
-        public Form1(BasePrinter printer) : base(printer)
+        public FormSetting_TP80(BasePrinter printer) : base(printer)
         {
         }
     }
