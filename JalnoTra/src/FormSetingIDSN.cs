@@ -617,7 +617,7 @@ namespace JalnoTra
             frm.IniSection = cmbFactoryInfo.Text;
             frm.IniKey = "PL";
             frm.ShowDialog();
-            if (frm.IsC)
+            if (frm.IsSaved)
             {
                 BRITETO.Printer.PublicFunction.ReadTextToCtlByLine(Path2, cmbFactoryInfo.Text, "PL", this.cmbPrinterName);
             }
@@ -643,7 +643,7 @@ namespace JalnoTra
             frm.ItemName = MyResources.MN;
             frm.FilePath = Path1;
             frm.ShowDialog();
-            if (frm.IsC)
+            if (frm.IsSaved)
             {
                 BRITETO.Printer.PublicFunction.ReadTextToCtlByLine(Path1, this.cmbFactoryInfo);
             }

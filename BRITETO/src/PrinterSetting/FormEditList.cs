@@ -9,7 +9,7 @@ namespace BRITETO.PrinterSetting
 {
     /// <summary>
     /// Edits a list of names: the lines of the text file FilePath, or, when IniKey is set, the
-    /// comma list of that key in the section IniSection of the INI file FilePath. IsC tells
+    /// comma list of that key in the section IniSection of the INI file FilePath. IsSaved tells
     /// whether the list was saved.
     /// </summary>
     public class FormEditList : Form
@@ -31,7 +31,7 @@ namespace BRITETO.PrinterSetting
         public string FilePath { get; set; }
         public string IniSection { get; set; }
         public string IniKey { get; set; }
-        public bool IsC { get; private set; }
+        public bool IsSaved { get; private set; }
 
         private bool IsIni
         {
@@ -70,7 +70,7 @@ namespace BRITETO.PrinterSetting
                 {
                     File.WriteAllLines(FilePath, items);
                 }
-                IsC = true;
+                IsSaved = true;
                 Close();
             }
             else if (sender == btnCancel)
