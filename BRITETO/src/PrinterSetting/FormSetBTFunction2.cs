@@ -87,8 +87,8 @@ namespace BRITETO.PrinterSetting
                         groupBox3.Visible = false;
                     }
 
-                    txtLymc.Text = cm.GetVal(bPara, Command_Key.PARA_bt_name_HM_A400, (byte)31);
-                    txtPassword.Text = cm.GetVal(bPara, Command_Key.PARA_bt_pwd, (byte)4);
+                    txtLymc.Text = cm.GetVal(bPara, Command_Key.PARA_bt_name_HM_A400, 31);
+                    txtPassword.Text = cm.GetVal(bPara, Command_Key.PARA_bt_pwd, 4);
 
                     cm.GetVal(bPara, Command_Key.PARA_bt_need_pwd, ref bVal);
                     chkSimplePairing.Checked = bVal != 1;
@@ -302,7 +302,7 @@ namespace BRITETO.PrinterSetting
                 cm.SetVal(bPara, Command_Key.PARA_bt_name_HM_A400, txtLymc.Text.Trim(), false, (byte)Encoding.GetEncoding("gb2312").GetBytes(txtLymc.Text.Trim()).Length);               
                 /// 设置配对码不能用之前通用的方法，要用新的自适应的方法，
                 /// 之前的方法头部固定会导致更新为新的固件之后的老机型配对码设置无效。
-                cm.SetVal(bPara, Command_Key.PARA_bt_pwd, txtPassword.Text.Trim(), false, (byte)4);                
+                cm.SetVal(bPara, Command_Key.PARA_bt_pwd, txtPassword.Text.Trim(), false, 4);                
                 cm.SetVal(bPara, Command_Key.PARA_bt_need_pwd, (byte)(chkSimplePairing.Checked ? 0 : 1));
                 System.Threading.Thread.Sleep(500);
                 pg.DoActive(PrinterGDS.DO_reset_printer);

@@ -74,32 +74,32 @@ namespace BRITETO.PrinterSetting
             // Each item's Value is the code exchanged with the device. The text is only what is
             // shown.
             ComboBoxItem_PaperType tmpcboItem = new ComboBoxItem_PaperType();
-            tmpcboItem.Value = (int)0;
+            tmpcboItem.Value = 0;
             tmpcboItem.Text = "连续纸";
             cmbPaperType.Items.Add(tmpcboItem);
 
             tmpcboItem = new ComboBoxItem_PaperType();
-            tmpcboItem.Value = (int)0x01;
+            tmpcboItem.Value = 0x01;
             tmpcboItem.Text = "后黑标";
             cmbPaperType.Items.Add(tmpcboItem);
 
             tmpcboItem = new ComboBoxItem_PaperType();
-            tmpcboItem.Value = (int)0x02;
+            tmpcboItem.Value = 0x02;
             tmpcboItem.Text = "标签纸";
             cmbPaperType.Items.Add(tmpcboItem);
 
             tmpcboItem = new ComboBoxItem_PaperType();
-            tmpcboItem.Value = (int)4;//2寸黑标
+            tmpcboItem.Value = 4;//2寸黑标
             tmpcboItem.Text = "2寸黑标";
             cmbPaperType.Items.Add(tmpcboItem);
 
             tmpcboItem = new ComboBoxItem_PaperType();
-            tmpcboItem.Value = (int)5;//3寸黑标
+            tmpcboItem.Value = 5;//3寸黑标
             tmpcboItem.Text = "3寸黑标";
             cmbPaperType.Items.Add(tmpcboItem);
 
             tmpcboItem = new ComboBoxItem_PaperType();
-            tmpcboItem.Value = (int)6;//4寸黑标
+            tmpcboItem.Value = 6;//4寸黑标
             tmpcboItem.Text = "4寸黑标";
             cmbPaperType.Items.Add(tmpcboItem);
 
@@ -141,7 +141,7 @@ namespace BRITETO.PrinterSetting
                 rk.GetVal(Type, Command_Key.PARA_paper_mode, ref val);
                 foreach (ComboBoxItem_PaperType item in cmbPaperType.Items)
                 {
-                    if (item.Value == (int)val)
+                    if (item.Value == val)
                     {
                         cmbPaperType.SelectedItem = item; break;
                     }
@@ -150,7 +150,7 @@ namespace BRITETO.PrinterSetting
                 rk.GetVal(Type, Command_Key.PARA_print_density, ref val);
                 // An index outside the combo's items throws. The catch below then shows the
                 // message, and every read after this one is skipped.
-                cmbPrintDensity.SelectedIndex = (int)val;
+                cmbPrintDensity.SelectedIndex = val;
 
                 rk.GetVal(Type, Command_Key.PARA_suspend_time, ref opertime);
                 // The device stores seconds and the combo shows minutes, so 300 shows as "5". The
@@ -162,7 +162,7 @@ namespace BRITETO.PrinterSetting
                 // index 12. Any other value leaves the combo unselected.
                 if (opertime >= 0 && opertime <= 360 && opertime % 10 == 0)
                 {
-                    comboBox2.SelectedIndex = (int)(opertime / 10);
+                    comboBox2.SelectedIndex = opertime / 10;
                 }
 
                 rk.GetVal(Type, Command_Key.PARA_position_to_cut, ref pos);
