@@ -42,7 +42,7 @@ namespace BRITETO.PrinterSetting
         private Label labelLymc;
         BRITETO.Printer.BasePrinter printer;
         BRITETO.Printer.Command_Key rk;
-        byte Type = 1;
+        byte byteLevel = 1;
 
         public FormSetting_A400(BRITETO.Printer.BasePrinter pr)
         {
@@ -52,7 +52,7 @@ namespace BRITETO.PrinterSetting
 
             // Every GetVal and SetVal below passes this byte as its first argument: 0 when
             // GlobalConst.IsFactory is set, otherwise 1.
-            Type = (byte)(BRITETO.Printer.GlobalConst.IsFactory ? 0 : 1);
+            byteLevel = (byte)(BRITETO.Printer.GlobalConst.IsFactory ? 0 : 1);
         }
         private void btnClose_Click(object sender, System.EventArgs e)
         {
@@ -114,11 +114,11 @@ namespace BRITETO.PrinterSetting
 
             // True when the port was already open. The finally block closes the port only if this
             // method opened it.
-            bool bClose = printer.IsPortOpen;
+            bool hasOpenPort = printer.IsPortOpen;
 
             try
             {
-                if (!bClose)
+                if (!hasOpenPort)
                 {
                     printer.OpenPort();
                 }
@@ -138,7 +138,7 @@ namespace BRITETO.PrinterSetting
                 while (strState[255] != 0);
 
                 // If the device code matches no item, the paper type is left unselected.
-                rk.GetVal(Type, Command_Key.PARA_paper_mode, ref val);
+                rk.GetVal(byteLevel, Command_Key.PARA_paper_mode, ref val);
                 foreach (ComboBoxItem_PaperType item in cmbPaperType.Items)
                 {
                     if (item.Value == val)
@@ -147,17 +147,17 @@ namespace BRITETO.PrinterSetting
                     }
                 }
 
-                rk.GetVal(Type, Command_Key.PARA_print_density, ref val);
+                rk.GetVal(byteLevel, Command_Key.PARA_print_density, ref val);
                 // An index outside the combo's items throws. The catch below then shows the
                 // message, and every read after this one is skipped.
                 cmbPrintDensity.SelectedIndex = val;
 
-                rk.GetVal(Type, Command_Key.PARA_suspend_time, ref opertime);
+                rk.GetVal(byteLevel, Command_Key.PARA_suspend_time, ref opertime);
                 // The device stores seconds and the combo shows minutes, so 300 shows as "5". The
                 // division truncates, so 330 also shows as "5".
                 cmbStandBy.Text = (opertime / 60).ToString();
 
-                rk.GetVal(Type, Command_Key.PARA_power_off_time, ref opertime);
+                rk.GetVal(byteLevel, Command_Key.PARA_power_off_time, ref opertime);
                 // Only multiples of 10 from 0 to 360 map to an entry. For example, 120 selects
                 // index 12. Any other value leaves the combo unselected.
                 if (opertime >= 0 && opertime <= 360 && opertime % 10 == 0)
@@ -165,18 +165,18 @@ namespace BRITETO.PrinterSetting
                     comboBox2.SelectedIndex = opertime / 10;
                 }
 
-                rk.GetVal(Type, Command_Key.PARA_position_to_cut, ref pos);
+                rk.GetVal(byteLevel, Command_Key.PARA_position_to_cut, ref pos);
                 // The device value is eight times the shown number. For example, 40 shows as 5,
                 // and 44 also shows as 5 because the division truncates.
                 this.txtFeedAfterLocation.Text = (pos / 8).ToString();
 
-                rk.GetVal(Type, Command_Key.PARA_position_to_print, ref pos);
+                rk.GetVal(byteLevel, Command_Key.PARA_position_to_print, ref pos);
                 this.textBox1.Text = (pos / 8).ToString();
 
-                rk.GetVal(Type, Command_Key.PARA_protocol, ref val);
+                rk.GetVal(byteLevel, Command_Key.PARA_protocol, ref val);
                 comboBox4.SelectedIndex = val;
 
-                rk.GetVal(Type, Command_Key.PARA_feed_after_cover_in, ref val);
+                rk.GetVal(byteLevel, Command_Key.PARA_feed_after_cover_in, ref val);
                 comboBox1.SelectedIndex = val;
             }
             catch (Exception exp)
@@ -185,7 +185,7 @@ namespace BRITETO.PrinterSetting
             }
             finally
             {
-                if (!bClose )
+                if (!hasOpenPort )
                 {
                     if (printer.IsPortOpen)
                     {
@@ -292,11 +292,11 @@ namespace BRITETO.PrinterSetting
                 return;
             }
 
-            bool bClose = printer.IsPortOpen;
+            bool hasOpenPort = printer.IsPortOpen;
 
             try
             {
-                if (!bClose)
+                if (!hasOpenPort)
                 {
                     printer.OpenPort();
                 }
@@ -305,22 +305,22 @@ namespace BRITETO.PrinterSetting
                 // A combo left unselected, because the device's value has no entry or its read
                 // failed, is not written, so the device keeps its value.
                 if (tmp != null)
-                    rk.SetVal(Type, Command_Key.PARA_paper_mode, (byte)tmp.Value);
+                    rk.SetVal(byteLevel, Command_Key.PARA_paper_mode, (byte)tmp.Value);
                 if (this.cmbPrintDensity.SelectedIndex >= 0)
-                    rk.SetVal(Type, Command_Key.PARA_print_density, (byte)this.cmbPrintDensity.SelectedIndex);
+                    rk.SetVal(byteLevel, Command_Key.PARA_print_density, (byte)this.cmbPrintDensity.SelectedIndex);
                 // Minutes become seconds: 5 writes 300. Empty text throws here, and the catch
                 // below reports it.
-                rk.SetVal(Type, Command_Key.PARA_suspend_time, int.Parse(this.cmbStandBy.Text) * 60);
+                rk.SetVal(byteLevel, Command_Key.PARA_suspend_time, int.Parse(this.cmbStandBy.Text) * 60);
                 if (this.comboBox2.SelectedIndex >= 0)
-                    rk.SetVal(Type, Command_Key.PARA_power_off_time, this.comboBox2.SelectedIndex * 10);
+                    rk.SetVal(byteLevel, Command_Key.PARA_power_off_time, this.comboBox2.SelectedIndex * 10);
                 // A shown 5 is written as 40. CheckValid limits the shown value to 0..5, so the
                 // written value stays within 0..40.
-                rk.SetVal(Type, Command_Key.PARA_position_to_cut, (short)(short.Parse(this.txtFeedAfterLocation.Text) * 8));
-                rk.SetVal(Type, Command_Key.PARA_position_to_print, (short)(short.Parse(this.textBox1.Text) * 8));
+                rk.SetVal(byteLevel, Command_Key.PARA_position_to_cut, (short)(short.Parse(this.txtFeedAfterLocation.Text) * 8));
+                rk.SetVal(byteLevel, Command_Key.PARA_position_to_print, (short)(short.Parse(this.textBox1.Text) * 8));
                 if (this.comboBox4.SelectedIndex >= 0)
-                    rk.SetVal(Type, Command_Key.PARA_protocol, (byte)this.comboBox4.SelectedIndex);
+                    rk.SetVal(byteLevel, Command_Key.PARA_protocol, (byte)this.comboBox4.SelectedIndex);
                 if (this.comboBox1.SelectedIndex >= 0)
-                    rk.SetVal(Type, Command_Key.PARA_feed_after_cover_in, (byte)this.comboBox1.SelectedIndex);
+                    rk.SetVal(byteLevel, Command_Key.PARA_feed_after_cover_in, (byte)this.comboBox1.SelectedIndex);
                 // The reset is sent only after every SetVal has succeeded. An exception skips both
                 // the reset and the success message.
                 rk.DoActive(Command_Key.DO_reset_printer);
@@ -333,7 +333,7 @@ namespace BRITETO.PrinterSetting
             }
             finally
             {
-                if (!bClose && printer.IsPortOpen)
+                if (!hasOpenPort && printer.IsPortOpen)
                 {
                     printer.ClosePort();
                 }
