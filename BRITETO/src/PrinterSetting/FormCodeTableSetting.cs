@@ -156,8 +156,8 @@ namespace BRITETO.PrinterSetting
                         this.printer.OpenPort();
                     }
 
-                    byte[] paperCut = { 0x1d, 0x28, 0x45, 0x02, 0x00, 0x06, 0x08 };
-                    this.printer.WriteData(paperCut, paperCut.Length);
+                    byte[] codePageQuery = { 0x1d, 0x28, 0x45, 0x02, 0x00, 0x06, 0x08 };
+                    this.printer.WriteData(codePageQuery, codePageQuery.Length);
 
                     System.Threading.Thread.Sleep(100);
 
