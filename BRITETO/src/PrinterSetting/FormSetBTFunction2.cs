@@ -67,7 +67,7 @@ namespace BRITETO.PrinterSetting
         {
             byte bVal = 0;
             bool bOpenForThisOnce = printer.IsPortOpen;
-            byte point = 0;
+            byte btMode = 0;
             try
             {
                 if (!bOpenForThisOnce)
@@ -75,10 +75,10 @@ namespace BRITETO.PrinterSetting
                 if (printer.ModelName == "HM-A400")
                 {
                     cm.GetVal(bPara, Command_Key.PARA_bt_mode, ref bVal);
-                    point = bVal;
-                    chkBtState.Checked = point == Command_Key.PValue_bt_mode_on;
+                    btMode = bVal;
+                    chkBtState.Checked = btMode == Command_Key.PValue_bt_mode_on;
 
-                    if (point == Command_Key.PValue_bt_mode_on)
+                    if (btMode == Command_Key.PValue_bt_mode_on)
                     {
                         groupBox3.Visible = true;
                     }
@@ -263,14 +263,14 @@ namespace BRITETO.PrinterSetting
                 if (!bOpenForThisOnce)
                     printer.OpenPort();
 
-                byte[] bBtType = new byte[6];
-                bBtType[0] = byte.Parse(txtBtMAC.Text.Substring(10, 2), NumberStyles.AllowHexSpecifier);
-                bBtType[1] = byte.Parse(txtBtMAC.Text.Substring(8, 2), NumberStyles.AllowHexSpecifier);
-                bBtType[2] = byte.Parse(txtBtMAC.Text.Substring(6, 2), NumberStyles.AllowHexSpecifier);
-                bBtType[3] = byte.Parse(txtBtMAC.Text.Substring(4, 2), NumberStyles.AllowHexSpecifier);
-                bBtType[4] = byte.Parse(txtBtMAC.Text.Substring(2, 2), NumberStyles.AllowHexSpecifier);
-                bBtType[5] = byte.Parse(txtBtMAC.Text.Substring(0, 2), NumberStyles.AllowHexSpecifier);
-                cm.SetVal(bPara, Command_Key.PARA_bt_mac, bBtType);
+                byte[] bMac = new byte[6];
+                bMac[0] = byte.Parse(txtBtMAC.Text.Substring(10, 2), NumberStyles.AllowHexSpecifier);
+                bMac[1] = byte.Parse(txtBtMAC.Text.Substring(8, 2), NumberStyles.AllowHexSpecifier);
+                bMac[2] = byte.Parse(txtBtMAC.Text.Substring(6, 2), NumberStyles.AllowHexSpecifier);
+                bMac[3] = byte.Parse(txtBtMAC.Text.Substring(4, 2), NumberStyles.AllowHexSpecifier);
+                bMac[4] = byte.Parse(txtBtMAC.Text.Substring(2, 2), NumberStyles.AllowHexSpecifier);
+                bMac[5] = byte.Parse(txtBtMAC.Text.Substring(0, 2), NumberStyles.AllowHexSpecifier);
+                cm.SetVal(bPara, Command_Key.PARA_bt_mac, bMac);
                 cm.DoActive(Command_Key.DO_reset_printer);
 
             }
