@@ -106,7 +106,7 @@ namespace BRITETO.PrinterSetting
                         case STAR_PROTOCOL:
                             codeTable = new byte[] { 0x1B, 0x1E, 0x7B, 0x7D, 0x07, 0x00 };
 
-                            codeTable[5] = Convert.ToByte(this.printer.GetCodeTableIndex(this.cmbCodeTable.Text, string.Empty, 0x02));
+                            codeTable[5] = Convert.ToByte(this.printer.GetCodeTableIndex(this.cmbCodeTable.Text, string.Empty, STAR_PROTOCOL));
                             break;
                         default://esc_protocol
                             codeTable = new byte[] { 0x1b, 0x74, 0x00 };
