@@ -216,10 +216,10 @@ namespace BRITETO.PrinterSetting
 
         private void txtMask_Leave(object sender, EventArgs e)
         {
-            string py = txtMask.Text.Trim();
+            string mask = txtMask.Text.Trim();
 
-            if (py.Length < 4)
-                this.txtMask.Text = "0000".Substring(0, 4 - py.Length) + py;
+            if (mask.Length < 4)
+                this.txtMask.Text = "0000".Substring(0, 4 - mask.Length) + mask;
         }
         #region  窗口界面设置 2017.3.27 移位
         private void InitFControlPos()
