@@ -67,7 +67,7 @@ namespace BRITETO.PrinterSetting
         {
             byte bVal = 0;
             bool bOpenForThisOnce = printer.IsPortOpen;
-            byte point = 0;
+            byte btMode = 0;
             try
             {
                 if (!bOpenForThisOnce)
@@ -75,10 +75,10 @@ namespace BRITETO.PrinterSetting
                 if (printer.ModelName == "HM-A400")
                 {
                     cm.GetVal(bPara, Command_Key.PARA_bt_mode, ref bVal);
-                    point = bVal;
-                    chkBtState.Checked = point == Command_Key.PValue_bt_mode_on;
+                    btMode = bVal;
+                    chkBtState.Checked = btMode == Command_Key.PValue_bt_mode_on;
 
-                    if (point == Command_Key.PValue_bt_mode_on)
+                    if (btMode == Command_Key.PValue_bt_mode_on)
                     {
                         groupBox3.Visible = true;
                     }
@@ -87,8 +87,8 @@ namespace BRITETO.PrinterSetting
                         groupBox3.Visible = false;
                     }
 
-                    txtLymc.Text = cm.GetVal(bPara, Command_Key.PARA_bt_name_HM_A400, (byte)31);
-                    txtPassword.Text = cm.GetVal(bPara, Command_Key.PARA_bt_pwd, (byte)4);
+                    txtLymc.Text = cm.GetVal(bPara, Command_Key.PARA_bt_name_HM_A400, 31);
+                    txtPassword.Text = cm.GetVal(bPara, Command_Key.PARA_bt_pwd, 4);
 
                     cm.GetVal(bPara, Command_Key.PARA_bt_need_pwd, ref bVal);
                     chkSimplePairing.Checked = bVal != 1;
@@ -263,14 +263,14 @@ namespace BRITETO.PrinterSetting
                 if (!bOpenForThisOnce)
                     printer.OpenPort();
 
-                byte[] bBtType = new byte[6];
-                bBtType[0] = byte.Parse(txtBtMAC.Text.Substring(10, 2), NumberStyles.AllowHexSpecifier);
-                bBtType[1] = byte.Parse(txtBtMAC.Text.Substring(8, 2), NumberStyles.AllowHexSpecifier);
-                bBtType[2] = byte.Parse(txtBtMAC.Text.Substring(6, 2), NumberStyles.AllowHexSpecifier);
-                bBtType[3] = byte.Parse(txtBtMAC.Text.Substring(4, 2), NumberStyles.AllowHexSpecifier);
-                bBtType[4] = byte.Parse(txtBtMAC.Text.Substring(2, 2), NumberStyles.AllowHexSpecifier);
-                bBtType[5] = byte.Parse(txtBtMAC.Text.Substring(0, 2), NumberStyles.AllowHexSpecifier);
-                cm.SetVal(bPara, Command_Key.PARA_bt_mac, bBtType);
+                byte[] bMac = new byte[6];
+                bMac[0] = byte.Parse(txtBtMAC.Text.Substring(10, 2), NumberStyles.AllowHexSpecifier);
+                bMac[1] = byte.Parse(txtBtMAC.Text.Substring(8, 2), NumberStyles.AllowHexSpecifier);
+                bMac[2] = byte.Parse(txtBtMAC.Text.Substring(6, 2), NumberStyles.AllowHexSpecifier);
+                bMac[3] = byte.Parse(txtBtMAC.Text.Substring(4, 2), NumberStyles.AllowHexSpecifier);
+                bMac[4] = byte.Parse(txtBtMAC.Text.Substring(2, 2), NumberStyles.AllowHexSpecifier);
+                bMac[5] = byte.Parse(txtBtMAC.Text.Substring(0, 2), NumberStyles.AllowHexSpecifier);
+                cm.SetVal(bPara, Command_Key.PARA_bt_mac, bMac);
                 cm.DoActive(Command_Key.DO_reset_printer);
 
             }
@@ -302,7 +302,7 @@ namespace BRITETO.PrinterSetting
                 cm.SetVal(bPara, Command_Key.PARA_bt_name_HM_A400, txtLymc.Text.Trim(), false, (byte)Encoding.GetEncoding("gb2312").GetBytes(txtLymc.Text.Trim()).Length);               
                 /// 设置配对码不能用之前通用的方法，要用新的自适应的方法，
                 /// 之前的方法头部固定会导致更新为新的固件之后的老机型配对码设置无效。
-                cm.SetVal(bPara, Command_Key.PARA_bt_pwd, txtPassword.Text.Trim(), false, (byte)4);                
+                cm.SetVal(bPara, Command_Key.PARA_bt_pwd, txtPassword.Text.Trim(), false, 4);                
                 cm.SetVal(bPara, Command_Key.PARA_bt_need_pwd, (byte)(chkSimplePairing.Checked ? 0 : 1));
                 System.Threading.Thread.Sleep(500);
                 pg.DoActive(PrinterGDS.DO_reset_printer);
