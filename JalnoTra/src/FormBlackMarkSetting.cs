@@ -398,7 +398,7 @@ namespace JalnoTra
 
             this.gpbSensorPosition.Visible = isFactory;
 
-            byte[] hwi = printer.GetPrinterHardwareInfo(Command.gphi00);
+            byte[] hwi = printer.GetPrinterHardwareInfo(Command.GET_HardwareInfo);
             if (hwi == null)
             {
                 this.Close();

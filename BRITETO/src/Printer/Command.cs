@@ -5,7 +5,7 @@ namespace BRITETO.Printer
     /// </summary>
     public enum Command
     {
-        gphi00 = 1,
+        GET_HardwareInfo = 1,
         PrinterConfigure_HardwareInfo_Read = 2,
         PrinterConfigure_HardwareInfo_Send = 3,
         TransmitOnlinePrinter = 4,
