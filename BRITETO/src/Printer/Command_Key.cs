@@ -141,7 +141,7 @@ namespace BRITETO.Printer
         }
 
         //写短字符串内容
-        public bool SetVal(byte ParaLev, short ParaKey, string sValue, bool IsLower, byte mciq)
+        public bool SetVal(byte ParaLev, short ParaKey, string sValue, bool IsLower, byte ValLen)
         {
 
             printer.OpenPort();
@@ -152,8 +152,8 @@ namespace BRITETO.Printer
                 ss[15] = ParaLev;
                 ss[16] = (byte)((ParaKey & 0x00ff));
                 ss[17] = (byte)((ParaKey & 0xFF00)>>8);
-                ss[18] = mciq;
-                byte[] tmpS = new byte[19 + mciq];
+                ss[18] = ValLen;
+                byte[] tmpS = new byte[19 + ValLen];
                 for (int k = 0; k < ss.Length; k++)
                     tmpS[k] = ss[k];
 
@@ -164,7 +164,7 @@ namespace BRITETO.Printer
         }
 
         //写短字符串内容
-        public bool SetValResult(byte ParaLev, short ParaKey, string sValue, bool IsLower, byte mciq)
+        public bool SetValResult(byte ParaLev, short ParaKey, string sValue, bool IsLower, byte ValLen)
         {
 
             printer.OpenPort();
@@ -175,8 +175,8 @@ namespace BRITETO.Printer
                 ss[15] = ParaLev;
                 ss[16] = (byte)((ParaKey & 0x00ff));
                 ss[17] = (byte)((ParaKey & 0xFF00)>>8);
-                ss[18] = mciq;
-                byte[] tmpS = new byte[19 + mciq];
+                ss[18] = ValLen;
+                byte[] tmpS = new byte[19 + ValLen];
                 for (int k = 0; k < ss.Length; k++)
                     tmpS[k] = ss[k];
 
@@ -203,7 +203,7 @@ namespace BRITETO.Printer
                 return false;
         }
 
-        public bool MY_NewSetVal_String(byte ParaLev, short ParaKey, string sValue, bool IsLower, byte mciq)
+        public bool MY_NewSetVal_String(byte ParaLev, short ParaKey, string sValue, bool IsLower, byte ValLen)
         {
             string writeString;
             bool isOK = false;
@@ -217,8 +217,8 @@ namespace BRITETO.Printer
                 ss[15] = ParaLev;
                 ss[16] = (byte)((ParaKey & 0x00ff));
                 ss[17] = (byte)((ParaKey & 0xFF00) >> 8);
-                ss[18] = mciq;
-                byte[] tmpS = new byte[19 + mciq];
+                ss[18] = ValLen;
+                byte[] tmpS = new byte[19 + ValLen];
                 for (int k = 0; k < ss.Length; k++)
                     tmpS[k] = ss[k];
 
@@ -668,7 +668,7 @@ namespace BRITETO.Printer
         }
 
 
-        public string GetVal(byte ParaLev, short ParaKey, byte kciep)
+        public string GetVal(byte ParaLev, short ParaKey, byte ValLen)
         {
             string writeString;
             byte[] readString = new byte[256];
@@ -680,7 +680,7 @@ namespace BRITETO.Printer
                 ss[15] = ParaLev;
                 ss[16] = (byte)((ParaKey & 0x00ff));
                 ss[17] = (byte)((ParaKey & 0xFF00)>>8);
-                ss[18] = kciep;
+                ss[18] = ValLen;
                 printer.WriteData(ss, ss.Length);
                 System.Threading.Thread.Sleep(100);
                 retTempLen = printer.ReadDataUtilEOF(readString, 0, 0, readString.Length);
@@ -696,7 +696,7 @@ namespace BRITETO.Printer
             }
         }
 
-        public string MY_GetVal(byte ParaLev, short ParaKey, byte kciep)
+        public string MY_GetVal(byte ParaLev, short ParaKey, byte ValLen)
         {
             string writeString;
             byte[] readString = new byte[256];
@@ -708,7 +708,7 @@ namespace BRITETO.Printer
                 ss[15] = ParaLev;
                 ss[16] = (byte)((ParaKey & 0x00ff));
                 ss[17] = (byte)((ParaKey & 0xFF00) >> 8);
-                ss[18] = kciep;
+                ss[18] = ValLen;
                 printer.WriteData(ss, ss.Length);
                 System.Threading.Thread.Sleep(100);
                 retTempLen = printer.ReadDataUtilEOF(readString, 0, 0, readString.Length);
