@@ -293,7 +293,7 @@ namespace BRITETO.Printer
                 ss[16] = (byte)((ParaKey & 0x00ff));
                 ss[17] = (byte)((ParaKey & 0xFF00)>>8);
                 ss[18] = 1;
-                ss[19] = (byte)(sValue);
+                ss[19] = sValue;
                 return printer.WriteData(ss, ss.Length);
 
             }
@@ -312,7 +312,7 @@ namespace BRITETO.Printer
                 ss[16] = (byte)((ParaKey & 0x00ff));
                 ss[17] = (byte)((ParaKey & 0xFF00) >> 8);
                 ss[18] = 1;
-                ss[19] = (byte)(sValue);
+                ss[19] = sValue;
 
                 if (printer.WriteData(ss, ss.Length))
                 {
@@ -354,7 +354,7 @@ namespace BRITETO.Printer
                 ss[16] = (byte)((ParaKey & 0x00ff));
                 ss[17] = (byte)((ParaKey & 0xFF00) >> 8);
                 ss[18] = 1;
-                ss[19] = (byte)(sValue);
+                ss[19] = sValue;
                 isOK = printer.WriteData(ss, ss.Length);
 
                 if (isOK)
@@ -618,7 +618,7 @@ namespace BRITETO.Printer
                 ss[17] = (byte)((ParaKey & 0xFF00)>>8);
                 ss[18] = (byte)(sValue.Length);
                 for (k = 0; k < sValue.Length; k++)
-                    ss[19 + k] = (byte)(sValue[k]);
+                    ss[19 + k] = sValue[k];
 
                 return printer.WriteData(ss, ss.Length);
             }
@@ -640,7 +640,7 @@ namespace BRITETO.Printer
                 ss[18] = (byte)(sValue.Length);
 
                 for (k = 0; k < sValue.Length; k++)
-                    ss[19 + k] = (byte)(sValue[k]);
+                    ss[19 + k] = sValue[k];
 
                 if (printer.WriteData(ss, ss.Length))
                 {
@@ -756,7 +756,7 @@ namespace BRITETO.Printer
             System.Threading.Thread.Sleep(100);
             byte[] bb = new byte[4];
             oo = printer.ReadData(ref bb, 0, bb.Length);
-            bR = (int)(bb[0] + bb[1] * 256 + bb[2] * 256 * 256 + bb[3] * 256 * 256 * 256);
+            bR = bb[0] + bb[1] * 256 + bb[2] * 256 * 256 + bb[3] * 256 * 256 * 256;
             if (oo > 0)
                 return oo;
             else
