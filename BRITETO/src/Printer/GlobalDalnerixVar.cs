@@ -35,7 +35,7 @@ namespace BRITETO.Printer
             Byte[] readBuffer = new Byte[256];
             int readBufferOffset = 0;
             int readBufferSize = readBuffer.Length;
-            bool IsFlags = false;
+            bool IsOpenedHere = false;
             try
             {
                 try
@@ -43,7 +43,7 @@ namespace BRITETO.Printer
                     if (!printer.IsPortOpen)
                     {
                         printer.OpenPort();
-                        IsFlags = true;
+                        IsOpenedHere = true;
                     }
                     do
                     {
@@ -52,7 +52,7 @@ namespace BRITETO.Printer
                 }
                 finally
                 {
-                    if (IsFlags)
+                    if (IsOpenedHere)
                         printer.ClosePort();
                 }
             }

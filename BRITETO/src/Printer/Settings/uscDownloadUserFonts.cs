@@ -12,7 +12,7 @@ namespace BRITETO.Printer.Settings
     {
         private Thread downloadThread = null;
         public BasePrinter printer = null;
-        private string l1;
+        private string fontType;
         private string fontFile;
         private bool ok = false;
         private int tempTotal;
@@ -68,7 +68,7 @@ namespace BRITETO.Printer.Settings
                 return;
             }
             // Read on the UI thread before the worker starts, the font type lower-cased.
-            l1 = comboBox1.Text.ToLower();
+            fontType = comboBox1.Text.ToLower();
             fontFile = txtSelectedFile.Text;
 
             comboBox1.Enabled = false;
@@ -95,7 +95,7 @@ namespace BRITETO.Printer.Settings
             Thread.CurrentThread.CurrentCulture = new CultureInfo(GlobalConst.CurCulture);
             Thread.CurrentThread.CurrentUICulture = new CultureInfo(GlobalConst.CurCulture);
             printer.SetDownloadEvent(lblStatus, new DownloadNoticeEvent(ReceiveNotice));
-            ok = printer.DownloadUserFont(fontFile, l1);
+            ok = printer.DownloadUserFont(fontFile, fontType);
             // A failure was told by its Error notice and a cancel restored the controls, so only a
             // success is told here, marshalled to the UI thread.
             if (ok)
