@@ -68,10 +68,8 @@ namespace BRITETO.Printer
         }
         public static string GetLogFile()
         {
-            string tmpfFile = "";
             // One file per day, named logfile plus the day as yyyyMMdd.
-            tmpfFile = GetLogPath() + "logfile" + System.DateTime.Now.ToString("yyyyMMdd") + ".log";
-            return tmpfFile;
+            return GetLogPath() + "logfile" + System.DateTime.Now.ToString("yyyyMMdd") + ".log";
         }
         //检查当前运行模式--------------
         public static void CheckRunMode()

@@ -15,13 +15,11 @@ namespace BRITETO.Printer
         //----------------------------------
         public static bool GetFTNIs(string tmpfFTNNo, ref string tmpfFTNStr)
         {
-            bool tmpfBo=GetFTNIsByTCMO(TTName, CoName, ModelName, tmpfFTNNo, ref tmpfFTNStr);
-            return tmpfBo;
+            return GetFTNIsByTCMO(TTName, CoName, ModelName, tmpfFTNNo, ref tmpfFTNStr);
         }
         public static bool GetFTNIsByModelName(string tmpfModelName, string tmpfFTNNo, ref string tmpfFTNStr)
         {
-            bool tmpfBo = GetFTNIsByTCMO(TTName, CoName, tmpfModelName, tmpfFTNNo, ref tmpfFTNStr);
-            return tmpfBo;
+            return GetFTNIsByTCMO(TTName, CoName, tmpfModelName, tmpfFTNNo, ref tmpfFTNStr);
         }
         /// <summary>
         /// Returns true when the model appears in the list for the given feature number. tmpfFTNStr
