@@ -75,10 +75,10 @@ namespace BRITETO.Printer
         public static void CheckRunMode()
         {
             //程序开启时，初始化判断是否需要进入临时调试状态
-                string tmpfFile20190730 = @"C:\xx20190807083000\dfile20190807083000.txt";
+                string tmpfDbgMarkerFile = @"C:\xx20190807083000\dfile20190807083000.txt";
                 // Debug mode turns on only when this marker file exists at startup. Its presence
                 // also moves all logs under the marker's folder.
-                if (File.Exists(tmpfFile20190730) == true)
+                if (File.Exists(tmpfDbgMarkerFile) == true)
                 {
                     GIsDebug = true;//开启测试模式
                     GIsDebug_01 = true;
