@@ -141,7 +141,7 @@ namespace BRITETO.Printer
         }
 
         //写短字符串内容
-        public bool SetVal(byte ParaLev, short ParaKey, string sValue, bool IsLower, byte mciq)
+        public bool SetVal(byte ParaLev, short ParaKey, string sValue, bool IsLower, byte ValLen)
         {
 
             printer.OpenPort();
@@ -152,8 +152,8 @@ namespace BRITETO.Printer
                 ss[15] = ParaLev;
                 ss[16] = (byte)((ParaKey & 0x00ff));
                 ss[17] = (byte)((ParaKey & 0xFF00)>>8);
-                ss[18] = mciq;
-                byte[] tmpS = new byte[19 + mciq];
+                ss[18] = ValLen;
+                byte[] tmpS = new byte[19 + ValLen];
                 for (int k = 0; k < ss.Length; k++)
                     tmpS[k] = ss[k];
 
@@ -164,7 +164,7 @@ namespace BRITETO.Printer
         }
 
         //写短字符串内容
-        public bool SetValResult(byte ParaLev, short ParaKey, string sValue, bool IsLower, byte mciq)
+        public bool SetValResult(byte ParaLev, short ParaKey, string sValue, bool IsLower, byte ValLen)
         {
 
             printer.OpenPort();
@@ -175,8 +175,8 @@ namespace BRITETO.Printer
                 ss[15] = ParaLev;
                 ss[16] = (byte)((ParaKey & 0x00ff));
                 ss[17] = (byte)((ParaKey & 0xFF00)>>8);
-                ss[18] = mciq;
-                byte[] tmpS = new byte[19 + mciq];
+                ss[18] = ValLen;
+                byte[] tmpS = new byte[19 + ValLen];
                 for (int k = 0; k < ss.Length; k++)
                     tmpS[k] = ss[k];
 
@@ -203,7 +203,7 @@ namespace BRITETO.Printer
                 return false;
         }
 
-        public bool MY_NewSetVal_String(byte ParaLev, short ParaKey, string sValue, bool IsLower, byte mciq)
+        public bool MY_NewSetVal_String(byte ParaLev, short ParaKey, string sValue, bool IsLower, byte ValLen)
         {
             string writeString;
             bool isOK = false;
@@ -217,8 +217,8 @@ namespace BRITETO.Printer
                 ss[15] = ParaLev;
                 ss[16] = (byte)((ParaKey & 0x00ff));
                 ss[17] = (byte)((ParaKey & 0xFF00) >> 8);
-                ss[18] = mciq;
-                byte[] tmpS = new byte[19 + mciq];
+                ss[18] = ValLen;
+                byte[] tmpS = new byte[19 + ValLen];
                 for (int k = 0; k < ss.Length; k++)
                     tmpS[k] = ss[k];
 
@@ -293,7 +293,7 @@ namespace BRITETO.Printer
                 ss[16] = (byte)((ParaKey & 0x00ff));
                 ss[17] = (byte)((ParaKey & 0xFF00)>>8);
                 ss[18] = 1;
-                ss[19] = (byte)(sValue);
+                ss[19] = sValue;
                 return printer.WriteData(ss, ss.Length);
 
             }
@@ -312,7 +312,7 @@ namespace BRITETO.Printer
                 ss[16] = (byte)((ParaKey & 0x00ff));
                 ss[17] = (byte)((ParaKey & 0xFF00) >> 8);
                 ss[18] = 1;
-                ss[19] = (byte)(sValue);
+                ss[19] = sValue;
 
                 if (printer.WriteData(ss, ss.Length))
                 {
@@ -354,7 +354,7 @@ namespace BRITETO.Printer
                 ss[16] = (byte)((ParaKey & 0x00ff));
                 ss[17] = (byte)((ParaKey & 0xFF00) >> 8);
                 ss[18] = 1;
-                ss[19] = (byte)(sValue);
+                ss[19] = sValue;
                 isOK = printer.WriteData(ss, ss.Length);
 
                 if (isOK)
@@ -618,7 +618,7 @@ namespace BRITETO.Printer
                 ss[17] = (byte)((ParaKey & 0xFF00)>>8);
                 ss[18] = (byte)(sValue.Length);
                 for (k = 0; k < sValue.Length; k++)
-                    ss[19 + k] = (byte)(sValue[k]);
+                    ss[19 + k] = sValue[k];
 
                 return printer.WriteData(ss, ss.Length);
             }
@@ -640,7 +640,7 @@ namespace BRITETO.Printer
                 ss[18] = (byte)(sValue.Length);
 
                 for (k = 0; k < sValue.Length; k++)
-                    ss[19 + k] = (byte)(sValue[k]);
+                    ss[19 + k] = sValue[k];
 
                 if (printer.WriteData(ss, ss.Length))
                 {
@@ -668,7 +668,7 @@ namespace BRITETO.Printer
         }
 
 
-        public string GetVal(byte ParaLev, short ParaKey, byte kciep)
+        public string GetVal(byte ParaLev, short ParaKey, byte ValLen)
         {
             string writeString;
             byte[] readString = new byte[256];
@@ -680,7 +680,7 @@ namespace BRITETO.Printer
                 ss[15] = ParaLev;
                 ss[16] = (byte)((ParaKey & 0x00ff));
                 ss[17] = (byte)((ParaKey & 0xFF00)>>8);
-                ss[18] = kciep;
+                ss[18] = ValLen;
                 printer.WriteData(ss, ss.Length);
                 System.Threading.Thread.Sleep(100);
                 retTempLen = printer.ReadDataUtilEOF(readString, 0, 0, readString.Length);
@@ -696,7 +696,7 @@ namespace BRITETO.Printer
             }
         }
 
-        public string MY_GetVal(byte ParaLev, short ParaKey, byte kciep)
+        public string MY_GetVal(byte ParaLev, short ParaKey, byte ValLen)
         {
             string writeString;
             byte[] readString = new byte[256];
@@ -708,7 +708,7 @@ namespace BRITETO.Printer
                 ss[15] = ParaLev;
                 ss[16] = (byte)((ParaKey & 0x00ff));
                 ss[17] = (byte)((ParaKey & 0xFF00) >> 8);
-                ss[18] = kciep;
+                ss[18] = ValLen;
                 printer.WriteData(ss, ss.Length);
                 System.Threading.Thread.Sleep(100);
                 retTempLen = printer.ReadDataUtilEOF(readString, 0, 0, readString.Length);
@@ -756,7 +756,7 @@ namespace BRITETO.Printer
             System.Threading.Thread.Sleep(100);
             byte[] bb = new byte[4];
             oo = printer.ReadData(ref bb, 0, bb.Length);
-            bR = (int)(bb[0] + bb[1] * 256 + bb[2] * 256 * 256 + bb[3] * 256 * 256 * 256);
+            bR = bb[0] + bb[1] * 256 + bb[2] * 256 * 256 + bb[3] * 256 * 256 * 256;
             if (oo > 0)
                 return oo;
             else
