@@ -60,7 +60,7 @@ namespace JalnoTra
             printer = prn;
             PrinterName = "," + printer.ModelName + ",";
             P_GDS = new PrinterGDS(printer);
-            kicd = new Command_Key(printer);
+            commandKey = new Command_Key(printer);
            
 
             if (GlobalConst.BTMACAddress.Contains(PrinterName))
@@ -164,8 +164,8 @@ namespace JalnoTra
         }
         private BasePrinter printer;
         PrinterGDS P_GDS;
-        bool owd8f = false;
-        Command_Key kicd;
+        bool isKeyCommand = false;
+        Command_Key commandKey;
         bool IsGDS = false;
         public bool isTSPL = false;
         public string DoAction(Action action)
@@ -184,9 +184,9 @@ namespace JalnoTra
                     strObjs = (tempStr.Trim().IndexOf(',') >= 0 ? tempStr : ",,").Split(new char[] { ',' });
                     if (checkPrintID.Checked && IsGDS == false)
                     {
-                        if (owd8f)
+                        if (isKeyCommand)
                         {
-                            txtPrinterID.Text = kicd.GetVal(MainBoardType, Command_Key.PARA_board_id, 32);
+                            txtPrinterID.Text = commandKey.GetVal(MainBoardType, Command_Key.PARA_board_id, 32);
 
                         }
                         else
@@ -203,9 +203,9 @@ namespace JalnoTra
 
 
                         }
-                        else if (owd8f)
+                        else if (isKeyCommand)
                         {
-                            txtPrinterSN.Text = kicd.GetVal(MainBoardType, Command_Key.PARA_sn_number, 32);
+                            txtPrinterSN.Text = commandKey.GetVal(MainBoardType, Command_Key.PARA_sn_number, 32);
 
                         }
                         else
@@ -233,9 +233,9 @@ namespace JalnoTra
                                 cmbFactoryInfo.Text = P_GDS.GetVal(PrinterGDS.PARA_company);
 
                             }
-                            else if (owd8f)
+                            else if (isKeyCommand)
                             {
-                                cmbFactoryInfo.Text =kicd.GetVal( MainBoardType, Command_Key.PARA_manu_name, 32);
+                                cmbFactoryInfo.Text =commandKey.GetVal( MainBoardType, Command_Key.PARA_manu_name, 32);
 
                             }
                             else
@@ -262,9 +262,9 @@ namespace JalnoTra
 
 
                             }
-                            else if (owd8f)
+                            else if (isKeyCommand)
                             {
-                                cmbPrinterName.Text =kicd.GetVal( MainBoardType, Command_Key.PARA_printer_name, 32);
+                                cmbPrinterName.Text =commandKey.GetVal( MainBoardType, Command_Key.PARA_printer_name, 32);
 
                             }
                             else
@@ -325,22 +325,22 @@ namespace JalnoTra
                             {
                                 if (this.checkPrintID.Checked)
                                 {
-                                    kicd.SetVal(MainBoardType, Command_Key.PARA_board_id, this.txtPrinterID.Text.Trim(), false, 32);
+                                    commandKey.SetVal(MainBoardType, Command_Key.PARA_board_id, this.txtPrinterID.Text.Trim(), false, 32);
 
                                 }
                                 if (this.checkPrintSN.Checked)
                                 {
-                                    kicd.SetVal(MainBoardType, Command_Key.PARA_sn_number, this.txtPrinterSN.Text.Trim(), false, 32);
+                                    commandKey.SetVal(MainBoardType, Command_Key.PARA_sn_number, this.txtPrinterSN.Text.Trim(), false, 32);
 
                                 }
                                 if (this.checkPrinterName.Checked)
                                 {
-                                    kicd.SetVal(MainBoardType, Command_Key.PARA_printer_name, this.cmbPrinterName.Text, false, 32);
+                                    commandKey.SetVal(MainBoardType, Command_Key.PARA_printer_name, this.cmbPrinterName.Text, false, 32);
 
                                 }
                                 if (this.checkFactoryInfo.Checked)
                                 {
-                                    kicd.SetVal(MainBoardType, Command_Key.PARA_manu_name, this.cmbFactoryInfo.Text, false, 32);
+                                    commandKey.SetVal(MainBoardType, Command_Key.PARA_manu_name, this.cmbFactoryInfo.Text, false, 32);
 
                                 }
                             }
@@ -366,7 +366,7 @@ namespace JalnoTra
 
                             }
                         }
-                        else if (owd8f)
+                        else if (isKeyCommand)
                         {
                             if (MainBoardType == 0 && GlobalConst.FactoryUnlock_N31BT.Contains(PrinterName))
                             {
@@ -374,22 +374,22 @@ namespace JalnoTra
                             }
                             if (this.checkPrintID.Checked)
                             {
-                                kicd.SetVal(MainBoardType, Command_Key.PARA_board_id, this.txtPrinterID.Text.Trim(), false, 32);
+                                commandKey.SetVal(MainBoardType, Command_Key.PARA_board_id, this.txtPrinterID.Text.Trim(), false, 32);
 
                             }
                             if (this.checkPrintSN.Checked)
                             {
-                                kicd.SetVal(MainBoardType, Command_Key.PARA_sn_number, this.txtPrinterSN.Text.Trim(), false, 32);
+                                commandKey.SetVal(MainBoardType, Command_Key.PARA_sn_number, this.txtPrinterSN.Text.Trim(), false, 32);
 
                             }
                             if (this.checkPrinterName.Checked)
                             {
-                                kicd.SetVal(MainBoardType, Command_Key.PARA_printer_name, this.cmbPrinterName.Text, false, 32);
+                                commandKey.SetVal(MainBoardType, Command_Key.PARA_printer_name, this.cmbPrinterName.Text, false, 32);
 
                             }
                             if (this.checkFactoryInfo.Checked)
                             {
-                                kicd.SetVal(MainBoardType, Command_Key.PARA_manu_name, this.cmbFactoryInfo.Text, false, 32);
+                                commandKey.SetVal(MainBoardType, Command_Key.PARA_manu_name, this.cmbFactoryInfo.Text, false, 32);
 
                             }
                             if (GlobalConst.TsplExcept.Contains(PrinterName))
@@ -580,7 +580,7 @@ namespace JalnoTra
 
             this.groupBox3.Visible = Program.ProgramType == "-DQA" && GlobalConst.KeyCMD.Contains(PrinterName);
             this.btnWrite.Visible = Program.ProgramType == "-DQA" || Program.ProgramType == "-Factory";
-            owd8f = GlobalConst.KeyCMD.Contains(PrinterName);
+            isKeyCommand = GlobalConst.KeyCMD.Contains(PrinterName);
             IsGDS = GlobalConst.IsGDS.Contains(PrinterName);
             if (GlobalConst.LoadIdsn_N31.Contains(PrinterName))
             {
