@@ -113,7 +113,7 @@ namespace Tests
         public void TypedTextIsPrintedByTheModelsPath(string model, int protocol, string printed)
         {
             int before = standIn.Printer.PrintedText(Encoding.ASCII).Length;
-            FormPrintTextTest form = new FormPrintTextTest { IsESC = protocol };
+            FormPrintTextTest form = new FormPrintTextTest { WhichProtocol = protocol };
             form.SetPrinter(standIn.Connect(model));
             Field<TextBox>(form, "txtPrintText").Text = "Hello";
             Dialogs.Press(form, "btnPrint_Click", "btnPrint");

@@ -616,13 +616,13 @@ namespace JalnoTra
                                 Program.isBRITETOPrinterTest = false;
                                 if (Program.isBRITETOPrinterTest)
                                 {
-                                    FormPrintTextTest text = new FormPrintTextTest { IsESC = this.printer.iWhichProtocol };
+                                    FormPrintTextTest text = new FormPrintTextTest { WhichProtocol = this.printer.iWhichProtocol };
                                     text.SetPrinter(this.printer);
                                     text.ShowDialog();
                                 }
                                 else
                                 {
-                                    FormPrintTextTest text2 = new FormPrintTextTest { IsESC = this.printer.iWhichProtocol };
+                                    FormPrintTextTest text2 = new FormPrintTextTest { WhichProtocol = this.printer.iWhichProtocol };
                                     text2.SetPrinter(this.printer);
                                     text2.ShowDialog();
                                 }

@@ -8,7 +8,7 @@ namespace JalnoTra
 {
     public partial class FormPrintTextTest : Form
     {
-        public int IsESC = 1;
+        public int WhichProtocol = BasePrinter.TSPL_PROTOCOL;
         private BasePrinter printer;
         public FormPrintTextTest()
         {
@@ -17,7 +17,7 @@ namespace JalnoTra
         public void SetPrinter(BRITETO.Printer.BasePrinter pr)
         {
             printer = pr;
-            grgTSPL.Visible = IsESC==printer.TSPL_Protocol;
+            grgTSPL.Visible = WhichProtocol==printer.TSPL_Protocol;
         }
 
         private void btnPrint_Click(object sender, EventArgs e)
@@ -58,7 +58,7 @@ namespace JalnoTra
                     {
                         printtag = 2;
                     }
-                    else if (IsESC != printer.TSPL_Protocol)
+                    else if (WhichProtocol != printer.TSPL_Protocol)
                     {
                         printtag = 3;
                     }

@@ -49,7 +49,7 @@ namespace JalnoTra
             }
             else if (sender == btnPrintText)
             {
-                FormPrintTextTest text = new FormPrintTextTest { IsESC = printer.iWhichProtocol };
+                FormPrintTextTest text = new FormPrintTextTest { WhichProtocol = printer.iWhichProtocol };
                 text.SetPrinter(printer);
                 text.ShowDialog();
             }
