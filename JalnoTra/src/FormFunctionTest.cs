@@ -726,7 +726,7 @@ namespace JalnoTra
                                             this.printer.WriteData(buf, 4);
                                         }
                                         new BRITETO.Printer.Settings.FormDownloadFonts(this.printer).ShowDialog();
-                                        if (GlobalConst.StarProtocol.Contains(this.strPrinterName) && (oldProtocol == 2))
+                                        if (GlobalConst.StarProtocol.Contains(this.strPrinterName) && (oldProtocol == BasePrinter.STAR_PROTOCOL))
                                         {
                                             if (!this.printer.IsPortOpen)
                                             {
