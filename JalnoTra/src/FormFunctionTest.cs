@@ -1326,8 +1326,8 @@ namespace JalnoTra
                     }
                     else if (GlobalConst.UpdateFirmwareDfuBin.Contains(this.strPrinterName))
                     {
-                        PrinterGDS ppp = new PrinterGDS(this.printer);
-                        string BinDL = ppp.GetVal(PrinterGDS.PARA_update_method);
+                        PrinterGDS gds = new PrinterGDS(this.printer);
+                        string BinDL = gds.GetVal(PrinterGDS.PARA_update_method);
                         if (BinDL.ToUpper() == "BIN")
                         {
                             new BRITETO.Printer.Settings.FormDFUUpdata(this.printer) { FileType = "Update_Bin" }.ShowDialog();
