@@ -903,32 +903,27 @@ namespace JalnoTra
 
         private void englishToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string culture = "en-US";
-            this.CurrentCulture(culture);
+            this.CurrentCulture("en-US");
         }
 
         private void chineseToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string culture = "zh-CN";
-            this.CurrentCulture(culture);
+            this.CurrentCulture("zh-CN");
         }
 
         private void chinesehToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string culture = "zh-TW";
-            this.CurrentCulture(culture);
+            this.CurrentCulture("zh-TW");
         }
 
         private void PortugueseToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string culture = "pt-BR";
-            this.CurrentCulture(culture);
+            this.CurrentCulture("pt-BR");
         }
 
         private void SpaishToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string culture = "es-VE";
-            this.CurrentCulture(culture);
+            this.CurrentCulture("es-VE");
         }
 
         private void btnChangeLange_Click(object sender, EventArgs e)
