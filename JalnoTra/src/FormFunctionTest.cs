@@ -694,7 +694,7 @@ namespace JalnoTra
                                     GlobalConst.Idlft = true;
                                     new BRITETO.Printer.Settings.FormDownloadFonts(this.printer, "ghtybn").ShowDialog();
                                 }
-                                else if (((this.printer.PortType == "COM") && GlobalConst.COMDownloadFontOnly115200.Contains(this.strPrinterName)) && !this.ucPrinterListWithConfigure1.lstPrinter.Text.ToString().Contains("115200"))
+                                else if (((this.printer.PortType == "COM") && GlobalConst.COMDownloadFontOnly115200.Contains(this.strPrinterName)) && !this.ucPrinterListWithConfigure1.lstPrinter.Text.Contains("115200"))
                                 {
                                     MessageBox.Show(MyResources.Set115200);
                                 }
@@ -946,7 +946,7 @@ namespace JalnoTra
 
         private void helpDocumentationToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string strLanguage = Thread.CurrentThread.CurrentUICulture.Name.ToString();
+            string strLanguage = Thread.CurrentThread.CurrentUICulture.Name;
             FormPrinterTestHelp help = new FormPrinterTestHelp(strLanguage);
             help.Show();
         }
