@@ -29,7 +29,7 @@ namespace JalnoTra {
     /// <summary>
     /// 打印机参数
     /// </summary>
-    private byte[] comBine = new byte[] { (byte)0x80, 0x40, 0x20, 0x10, 0x08, 0x04, 0x02, 0x01 };
+    private byte[] comBine = new byte[] { 0x80, 0x40, 0x20, 0x10, 0x08, 0x04, 0x02, 0x01 };
 
     /// <summary>
     /// 状态参数
@@ -508,7 +508,7 @@ namespace JalnoTra {
 
       byte x = (byte)((back[7] & 0xf0) >> 1);
       byte y = (byte)((back[7] & 0x0f));
-      int count = (int)((x | y) >> 1);
+      int count = (x | y) >> 1;
       res += MyResources.ETBCommandCount + count + "\r\n";
       txtBoxPrinterStatus.Text = res;
     }

@@ -361,7 +361,7 @@ namespace JalnoTra
             }
             else
             {
-                data = (byte)(data & ((byte)(0xff - bitshelper[pos])));
+                data = (byte)(data & (0xff - bitshelper[pos]));
             }
         }
 
