@@ -176,9 +176,7 @@ namespace JalnoTra
 
         public bool GetBit(byte data, int pos)
         {
-            bool flag = false;
-            flag = (data & bitshelper[pos]) > 0;
-            return flag;
+            return (data & bitshelper[pos]) > 0;
         }
 
         public void GetHardwareInfo(byte[] resbyte)
