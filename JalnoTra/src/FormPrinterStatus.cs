@@ -437,7 +437,7 @@ namespace JalnoTra {
     /// TSPL类型打印机
     /// </summary>
     private void PrinterTSPLStatus() {
-      bool paperNear = false;
+      bool isNormal = false;
       bool coverOpen = false;
       bool noPaper = false;
       byte[] data = new byte[3] { 27, 33, 63 };
@@ -455,8 +455,8 @@ namespace JalnoTra {
         txtBoxPrinterStatus.Text += MyResources.noPaper + "\r\n";
       }
       int el = (back[0] == 0 ? 0 : 1);
-      paperNear = (el == 0 ? true : false);
-      if (paperNear) {
+      isNormal = (el == 0 ? true : false);
+      if (isNormal) {
         txtBoxPrinterStatus.Text += MyResources.IsNormal + "\r\n";
       }
     }
@@ -467,38 +467,38 @@ namespace JalnoTra {
     private void PrinterSTARStatus() {
       string res = "";
       //结果字符串
-      bool paperNear = false;
+      bool isSet = false;
       byte[] data = new byte[5] { 27, 30, 123, 125, 5 };
       byte[] back = new byte[9];
       printer.WriteData(data, data.Length);
       printer.ReadData(ref back, 0, back.Length, 1, true);
-      paperNear = (((back[2] & comBine[2]) > 0) ? true : false);
-      if (paperNear) {
+      isSet = (((back[2] & comBine[2]) > 0) ? true : false);
+      if (isSet) {
         res += MyResources.coverIsOpen + "\r\n";
       }
 
-      paperNear = (((back[2] & comBine[4]) > 0) ? true : false);
-      if (paperNear) {
+      isSet = (((back[2] & comBine[4]) > 0) ? true : false);
+      if (isSet) {
         res += MyResources.printerIsOffline + "\r\n";
       }
 
-      paperNear = (((back[2] & comBine[5]) > 0) ? true : false);
-      if (paperNear) {
+      isSet = (((back[2] & comBine[5]) > 0) ? true : false);
+      if (isSet) {
         res += MyResources.ExecutedETBCommand + "\r\n";
       }
 
-      paperNear = (((back[3] & comBine[1]) > 0) ? true : false);
-      if (paperNear) {
+      isSet = (((back[3] & comBine[1]) > 0) ? true : false);
+      if (isSet) {
         res += MyResources.StoppedTooHot + "\r\n";
       }
 
-      paperNear = (((back[4] & comBine[4]) > 0) ? true : false);
-      if (paperNear) {
+      isSet = (((back[4] & comBine[4]) > 0) ? true : false);
+      if (isSet) {
         res += MyResources.coverIsOpen + "\r\n";
       }
 
-      paperNear = (((back[5] & comBine[4]) > 0) ? true : false);
-      if (paperNear) {
+      isSet = (((back[5] & comBine[4]) > 0) ? true : false);
+      if (isSet) {
         res += MyResources.noPaper + "\r\n";
       }
 
