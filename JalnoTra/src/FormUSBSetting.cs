@@ -132,9 +132,9 @@ namespace JalnoTra
                 }
                 if (this.isKeyCommand)
                 {
-                    byte maxvalue = 0;
-                    this.commandKey.GetVal(1, Command_Key.PARA_usb_interface_select, ref maxvalue);
-                    if (maxvalue == 1)
+                    byte parvalue = 0;
+                    this.commandKey.GetVal(1, Command_Key.PARA_usb_interface_select, ref parvalue);
+                    if (parvalue == 1)
                     {
                         this.rdoVS.Checked = true;
                     }
