@@ -33,10 +33,10 @@ namespace JalnoTra
 
         private void btnSetting_Click(object sender, EventArgs e)
         {
-            bool flag = this.printer.IsPortOpen;
+            bool wasPortOpen = this.printer.IsPortOpen;
             try
             {
-                if (!flag)
+                if (!wasPortOpen)
                 {
                     this.printer.OpenPort();
                 }
@@ -62,8 +62,8 @@ namespace JalnoTra
                     if (GlobalConst.IsUSBSetRead372000.Contains("," + this.printer.ModelName + ","))
                     {
                         recevebuff = new byte[3];
-                        int num2 = this.printer.ReadData(ref recevebuff);
-                        if ((num2 != 3) || (recevebuff[0] != 0x37))
+                        int len = this.printer.ReadData(ref recevebuff);
+                        if ((len != 3) || (recevebuff[0] != 0x37))
                         {
                             MessageBox.Show(MyResources.CodePageFailure);
                             return;
@@ -71,8 +71,8 @@ namespace JalnoTra
                     }
                     else
                     {
-                        int num = this.printer.ReadData(ref recevebuff);
-                        if ((num == 0) || (recevebuff[0] != 0x31))
+                        int len = this.printer.ReadData(ref recevebuff);
+                        if ((len == 0) || (recevebuff[0] != 0x31))
                         {
                             MessageBox.Show(MyResources.CodePageFailure);
                             return;
@@ -107,7 +107,7 @@ namespace JalnoTra
             }
             finally
             {
-                if (!flag && this.printer.IsPortOpen)
+                if (!wasPortOpen && this.printer.IsPortOpen)
                 {
                     this.printer.ClosePort();
                 }
@@ -123,7 +123,7 @@ namespace JalnoTra
 
         private void FormUSBSetting_Load(object sender, EventArgs e)
         {
-            bool flag = this.printer.IsPortOpen;
+            bool wasPortOpen = this.printer.IsPortOpen;
             try
             {
                 if (!this.printer.IsPortOpen)
@@ -155,8 +155,8 @@ namespace JalnoTra
                     buffer2[6] = 2;
                     this.printer.WriteData(buffer2, 7);
                     Thread.Sleep(50);
-                    int num = this.printer.ReadData(ref recevebuff, 0, recevebuff.Length, 3);
-                    if (num > 4)
+                    int len = this.printer.ReadData(ref recevebuff, 0, recevebuff.Length, 3);
+                    if (len > 4)
                     {
                         this.rdoVS.Checked = recevebuff[4] == 0x30;
                         this.rdoUSB.Checked = recevebuff[4] == 0x31;
@@ -175,7 +175,7 @@ namespace JalnoTra
             }
             finally
             {
-                if (!flag && this.printer.IsPortOpen)
+                if (!wasPortOpen && this.printer.IsPortOpen)
                 {
                     this.printer.ClosePort();
                 }
