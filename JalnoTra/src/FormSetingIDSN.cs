@@ -18,8 +18,8 @@ namespace JalnoTra
         private string tooLong = "";
         private string PrinterName = "";
         private string SaveFilePath = "";
-        private string Path1 = "";
-        private string Path2 = "";
+        private string ManufacturerFilePath = "";
+        private string PrinterListFilePath = "";
 
 
         private bool isFactory = false;
@@ -42,8 +42,8 @@ namespace JalnoTra
 
             readResources();
             SaveFilePath = BRITETO.ProvideBase.BaseLogger.GetWriteableAppDataPath() + @"SaveInfomation.txt";
-            Path1 = BRITETO.ProvideBase.BaseLogger.GetWriteableAppDataPath() + @"Manufacturer.txt";
-            Path2 = BRITETO.ProvideBase.BaseLogger.GetWriteableAppDataPath() + @"PrinterList.ini";
+            ManufacturerFilePath = BRITETO.ProvideBase.BaseLogger.GetWriteableAppDataPath() + @"Manufacturer.txt";
+            PrinterListFilePath = BRITETO.ProvideBase.BaseLogger.GetWriteableAppDataPath() + @"PrinterList.ini";
             if (!System.IO.File.Exists(SaveFilePath))
             {
                 System.IO.FileStream tempFile1;
@@ -605,7 +605,7 @@ namespace JalnoTra
             }
 
 
-            BRITETO.Printer.PublicFunction.ReadTextToCtlByLine(Path1, this.cmbFactoryInfo);
+            BRITETO.Printer.PublicFunction.ReadTextToCtlByLine(ManufacturerFilePath, this.cmbFactoryInfo);
             DoAction(Action.Read);
         }
 
@@ -613,19 +613,19 @@ namespace JalnoTra
         {
             BRITETO.PrinterSetting.FormEditList frm = new BRITETO.PrinterSetting.FormEditList();
             frm.ItemName = MyResources.PN;
-            frm.FilePath = Path2;
+            frm.FilePath = PrinterListFilePath;
             frm.IniSection = cmbFactoryInfo.Text;
             frm.IniKey = "PL";
             frm.ShowDialog();
             if (frm.IsC)
             {
-                BRITETO.Printer.PublicFunction.ReadTextToCtlByLine(Path2, cmbFactoryInfo.Text, "PL", this.cmbPrinterName);
+                BRITETO.Printer.PublicFunction.ReadTextToCtlByLine(PrinterListFilePath, cmbFactoryInfo.Text, "PL", this.cmbPrinterName);
             }
         }
 
         private void cmbFactoryInfo_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string tmp = BRITETO.Printer.PublicFunction.ReadIniData(this.cmbFactoryInfo.Text, "PL", "", Path2);
+            string tmp = BRITETO.Printer.PublicFunction.ReadIniData(this.cmbFactoryInfo.Text, "PL", "", PrinterListFilePath);
             this.cmbPrinterName.Items.Clear();
             if (tmp.Trim() != "")
             {
@@ -641,11 +641,11 @@ namespace JalnoTra
         {
             BRITETO.PrinterSetting.FormEditList frm = new BRITETO.PrinterSetting.FormEditList();
             frm.ItemName = MyResources.MN;
-            frm.FilePath = Path1;
+            frm.FilePath = ManufacturerFilePath;
             frm.ShowDialog();
             if (frm.IsC)
             {
-                BRITETO.Printer.PublicFunction.ReadTextToCtlByLine(Path1, this.cmbFactoryInfo);
+                BRITETO.Printer.PublicFunction.ReadTextToCtlByLine(ManufacturerFilePath, this.cmbFactoryInfo);
             }
         }
 
