@@ -120,12 +120,12 @@ namespace JalnoTra
                     this.chkBlackMarkAutoLocate.Checked = (bArrRead[2] != 0);
                     this.chkAutoCutPaper.Checked = (bArrRead[3] != 0);
                     #region 计算PSP
-                    this.txtPrintStartPosition.Text = Math.Round((bArrRead[5] + bArrRead[6] * 256) * iDpi).ToString();
+                    this.txtPrintStartPosition.Text = Math.Round((bArrRead[5] + bArrRead[6] * 256) * mmPerDot).ToString();
                     if (bArrRead[4] == 1)
                         this.txtPrintStartPosition.Text = "-" + this.txtPrintStartPosition.Text;
                     #endregion
                     #region 计算CSP
-                    this.txtCutterStartPosition.Text = Math.Round((bArrRead[8] + bArrRead[9] * 256) * iDpi).ToString();
+                    this.txtCutterStartPosition.Text = Math.Round((bArrRead[8] + bArrRead[9] * 256) * mmPerDot).ToString();
                     if (bArrRead[7] == 1)
                         this.txtCutterStartPosition.Text = "-" + this.txtCutterStartPosition.Text;
                     #endregion
@@ -143,7 +143,7 @@ namespace JalnoTra
                             MessageBox.Show(MyResources.ReciveDataError);
                             return;
                         }
-                        this.txtMarkLength.Text = Math.Round((bL[0] + bL[1] * 256) * iDpi).ToString();
+                        this.txtMarkLength.Text = Math.Round((bL[0] + bL[1] * 256) * mmPerDot).ToString();
                     }
 
                     BlackMarkPositinChanged(sender, e);
@@ -196,12 +196,12 @@ namespace JalnoTra
                     }
                     //修改PSP
                     if (bArrRead[4] != (Int32.Parse(this.txtPrintStartPosition.Text) < 0 ? 1 : 0)
-                        || (bArrRead[5] + bArrRead[6] * 256) != Math.Abs(Int32.Parse(this.txtPrintStartPosition.Text) / this.iDpi))
+                        || (bArrRead[5] + bArrRead[6] * 256) != Math.Abs(Int32.Parse(this.txtPrintStartPosition.Text) / this.mmPerDot))
                     {
                         int i = Int32.Parse(this.txtPrintStartPosition.Text);
                         bCmd = new byte[] { 0x1D, 0x28, 0x46, 0x04, 0x00, 0x01, 0x00, 0x00, 0x00 };
                         bCmd[6] = (byte)(i < 0 ? 1 : 0);
-                        i = (int)Math.Round(Math.Abs(i) / this.iDpi);
+                        i = (int)Math.Round(Math.Abs(i) / this.mmPerDot);
                         bCmd[7] = (byte)(i % 256);
                         bCmd[8] = (byte)(i / 256);
                         bSend = printer.UnionArray(bSend, bCmd);
@@ -209,12 +209,12 @@ namespace JalnoTra
                     }
                     //修改CSP
                     if (bArrRead[7] != (Int32.Parse(this.txtCutterStartPosition.Text) < 0 ? 1 : 0)
-                        || (bArrRead[8] + bArrRead[9] * 256) != Math.Abs(Int32.Parse(this.txtCutterStartPosition.Text) / this.iDpi))
+                        || (bArrRead[8] + bArrRead[9] * 256) != Math.Abs(Int32.Parse(this.txtCutterStartPosition.Text) / this.mmPerDot))
                     {
                         int i = Int32.Parse(this.txtCutterStartPosition.Text);
                         bCmd = new byte[] { 0x1D, 0x28, 0x46, 0x04, 0x00, 0x02, 0x00, 0x00, 0x00 };
                         bCmd[6] = (byte)(i < 0 ? 1 : 0);
-                        i = (int)Math.Round(Math.Abs(i) / this.iDpi);
+                        i = (int)Math.Round(Math.Abs(i) / this.mmPerDot);
                         bCmd[7] = (byte)(i % 256);
                         bCmd[8] = (byte)(i / 256);
                         bSend = printer.UnionArray(bSend, bCmd);
@@ -224,7 +224,7 @@ namespace JalnoTra
                     if (GlobalConst.PPD3_Serial.Contains(PrinterName))
                     {
                         bCmd = new byte[] { 0x12, 0xB9, 0xA4, 0xB3, 0xCC, 0xC3, 0xFC, 0xC1, 0xEE, 0xF4, 0x01, 0x42, 0x57, 0x00, 0x00 };
-                        int iL = (int)Math.Round(Int32.Parse(this.txtMarkLength.Text) / this.iDpi);
+                        int iL = (int)Math.Round(Int32.Parse(this.txtMarkLength.Text) / this.mmPerDot);
                         bCmd[13] = (byte)(iL % 256);
                         bCmd[14] = (byte)(iL / 256);
                         bSend = printer.UnionArray(bSend, bCmd);
@@ -394,7 +394,7 @@ namespace JalnoTra
         /// <param name="e"></param>
         private void FormBlackMarkSetting_Load(object sender, EventArgs e)
         {
-            iDpi = GlobalConst.PPD3_Serial.Contains(PrinterName) ? 0.176 : 0.125;
+            mmPerDot = GlobalConst.PPD3_Serial.Contains(PrinterName) ? 0.176 : 0.125;
 
             this.gpbSensorPosition.Visible = isFactory;
 
@@ -686,6 +686,6 @@ namespace JalnoTra
 
         }
 
-        private double iDpi;
+        private double mmPerDot;
     }
 }
