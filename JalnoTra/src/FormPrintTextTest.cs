@@ -110,12 +110,12 @@ namespace JalnoTra
                 else if (printtag == 51)//t300pro
                 {
                     string[] arr = txtPrintText.Lines;
-                    int iWidth = int.Parse(this.txtPrintableHeigh.Text.Trim());
+                    int iTop = int.Parse(this.txtPrintableHeigh.Text.Trim());
                     string str4 = "^XA\r\n";
                     str4 = str4 + "^LL" + (100 + arr.Length * 54).ToString() + "\r\n";
                     for (int i = 0; i < arr.Length; i++)
                     {
-                        str4 = str4 + "^FO" + this.txtPrintableWidth.Text + "," + (iWidth + 54 * i).ToString() + "^A@N,50,50,E:SIMSUN.TTF^FD" + arr[i] + "^FS\r\n";
+                        str4 = str4 + "^FO" + this.txtPrintableWidth.Text + "," + (iTop + 54 * i).ToString() + "^A@N,50,50,E:SIMSUN.TTF^FD" + arr[i] + "^FS\r\n";
                     }
                     str4 = str4 + "^XZ\r\n";
                     printer.PrintText(str4, "", 3, false);
