@@ -616,13 +616,13 @@ namespace JalnoTra
                                 Program.isBRITETOPrinterTest = false;
                                 if (Program.isBRITETOPrinterTest)
                                 {
-                                    FormPrintTextTest text = new FormPrintTextTest { IsESC = this.printer.iWhichProtocol };
+                                    FormPrintTextTest text = new FormPrintTextTest { WhichProtocol = this.printer.iWhichProtocol };
                                     text.SetPrinter(this.printer);
                                     text.ShowDialog();
                                 }
                                 else
                                 {
-                                    FormPrintTextTest text2 = new FormPrintTextTest { IsESC = this.printer.iWhichProtocol };
+                                    FormPrintTextTest text2 = new FormPrintTextTest { WhichProtocol = this.printer.iWhichProtocol };
                                     text2.SetPrinter(this.printer);
                                     text2.ShowDialog();
                                 }
@@ -694,7 +694,7 @@ namespace JalnoTra
                                     GlobalConst.Idlft = true;
                                     new BRITETO.Printer.Settings.FormDownloadFonts(this.printer, "ghtybn").ShowDialog();
                                 }
-                                else if (((this.printer.PortType == "COM") && GlobalConst.COMDownloadFontOnly115200.Contains(this.strPrinterName)) && !this.ucPrinterListWithConfigure1.lstPrinter.Text.ToString().Contains("115200"))
+                                else if (((this.printer.PortType == "COM") && GlobalConst.COMDownloadFontOnly115200.Contains(this.strPrinterName)) && !this.ucPrinterListWithConfigure1.lstPrinter.Text.Contains("115200"))
                                 {
                                     MessageBox.Show(MyResources.Set115200);
                                 }
@@ -726,7 +726,7 @@ namespace JalnoTra
                                             this.printer.WriteData(buf, 4);
                                         }
                                         new BRITETO.Printer.Settings.FormDownloadFonts(this.printer).ShowDialog();
-                                        if (GlobalConst.StarProtocol.Contains(this.strPrinterName) && (oldProtocol == 2))
+                                        if (GlobalConst.StarProtocol.Contains(this.strPrinterName) && (oldProtocol == BasePrinter.STAR_PROTOCOL))
                                         {
                                             if (!this.printer.IsPortOpen)
                                             {
@@ -903,32 +903,27 @@ namespace JalnoTra
 
         private void englishToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string culture = "en-US";
-            this.CurrentCulture(culture);
+            this.CurrentCulture("en-US");
         }
 
         private void chineseToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string culture = "zh-CN";
-            this.CurrentCulture(culture);
+            this.CurrentCulture("zh-CN");
         }
 
         private void chinesehToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string culture = "zh-TW";
-            this.CurrentCulture(culture);
+            this.CurrentCulture("zh-TW");
         }
 
         private void PortugueseToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string culture = "pt-BR";
-            this.CurrentCulture(culture);
+            this.CurrentCulture("pt-BR");
         }
 
         private void SpaishToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string culture = "es-VE";
-            this.CurrentCulture(culture);
+            this.CurrentCulture("es-VE");
         }
 
         private void btnChangeLange_Click(object sender, EventArgs e)
@@ -951,7 +946,7 @@ namespace JalnoTra
 
         private void helpDocumentationToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string strLanguage = Thread.CurrentThread.CurrentUICulture.Name.ToString();
+            string strLanguage = Thread.CurrentThread.CurrentUICulture.Name;
             FormPrinterTestHelp help = new FormPrinterTestHelp(strLanguage);
             help.Show();
         }
@@ -1326,8 +1321,8 @@ namespace JalnoTra
                     }
                     else if (GlobalConst.UpdateFirmwareDfuBin.Contains(this.strPrinterName))
                     {
-                        PrinterGDS ppp = new PrinterGDS(this.printer);
-                        string BinDL = ppp.GetVal(PrinterGDS.PARA_update_method);
+                        PrinterGDS gds = new PrinterGDS(this.printer);
+                        string BinDL = gds.GetVal(PrinterGDS.PARA_update_method);
                         if (BinDL.ToUpper() == "BIN")
                         {
                             new BRITETO.Printer.Settings.FormDFUUpdata(this.printer) { FileType = "Update_Bin" }.ShowDialog();
