@@ -49,9 +49,18 @@ namespace Tests
             Assert.True(done());
         }
 
+        /// <summary>
+        /// Reads the capture while the stand-in may append to it; both sides share it for reading
+        /// and writing, as Mono refuses any other pair with a sharing violation.
+        /// </summary>
         public byte[] Capture()
         {
-            return File.ReadAllBytes(CapturePath);
+            using (FileStream capture = new FileStream(CapturePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+            using (MemoryStream read = new MemoryStream())
+            {
+                capture.CopyTo(read);
+                return read.ToArray();
+            }
         }
 
         public void Dispose()

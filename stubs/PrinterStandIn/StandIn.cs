@@ -141,7 +141,7 @@ namespace PrinterStandIn
                 }
                 lock (gate)
                 {
-                    using (FileStream capture = new FileStream(capturePath, FileMode.Append))
+                    using (FileStream capture = new FileStream(capturePath, FileMode.Append, FileAccess.Write, FileShare.ReadWrite))
                     {
                         capture.Write(buffer, 0, n);
                     }
