@@ -46,10 +46,12 @@ namespace Tests
         [Theory]
         [InlineData("HM-A400", typeof(FormSetBTFunction2))]
         [InlineData("TP808", typeof(FormSetBTFunction))]
+        [InlineData("Q21BT", typeof(FormSetBTFunction))]
         public void BluetoothOpensTheDialogOfTheModel(string model, Type dialog)
         {
             Type opened = null;
             FormAdvancedSettings hub = new FormAdvancedSettings(standIn.Connect(model), "," + model + ",", 0);
+            Assert.True(Field<Button>(hub, "btnSetBTFunction").Enabled);
             Dialogs.Run(() => Dialogs.Press(hub, "Do", "btnSetBTFunction"), f => { opened = f.GetType(); f.Close(); });
             Assert.Equal(dialog, opened);
         }

@@ -30,7 +30,7 @@ namespace JalnoTra
             this.btnBlackMarkSetting = Choice("Black mark", 2, GlobalConst.IsbtnBlackMarkSetting.Contains(model));
             this.btnCLSLearnFlag = Choice("Learn flag", 3, GlobalConst.IsbtnCLSLearnFlag.Contains(model));
             this.btnUSBSetting = Choice("USB mode", 4, GlobalConst.IsbtnUSBSetting.Contains(model));
-            this.btnSetBTFunction = Choice("Bluetooth", 5, GlobalConst.IsbtnSetBTFunction.Contains(model));
+            this.btnSetBTFunction = Choice("Bluetooth", 5, GlobalConst.IsbtnSetBTFunction.Contains(model) || GlobalConst.IsbtnSetBTFunction_Q21BT.Contains(model));
             this.ClientSize = new Size(244, 244);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
