@@ -74,6 +74,7 @@ namespace PrinterStandIn
             listener.Start();
             Thread accept = new Thread(() =>
             {
+                Thread previous = null;
                 while (true)
                 {
                     TcpClient client;
@@ -85,9 +86,20 @@ namespace PrinterStandIn
                     {
                         return;
                     }
-                    Thread serve = new Thread(() => Serve(client.GetStream()));
+                    // as a printer reads its one link in order, a connection waits until the one
+                    // before it has ended, or has stayed idle for a read timeout
+                    Thread before = previous;
+                    Thread serve = new Thread(() =>
+                    {
+                        if (before != null)
+                        {
+                            before.Join(300);
+                        }
+                        Serve(client.GetStream());
+                    });
                     serve.IsBackground = true;
                     serve.Start();
+                    previous = serve;
                 }
             });
             accept.IsBackground = true;
