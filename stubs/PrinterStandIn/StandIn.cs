@@ -46,6 +46,8 @@ namespace PrinterStandIn
         private readonly string capturePath;
         private readonly List<Command> commands = new List<Command>();
         private readonly object gate = new object();
+        // how long a connection may stay silent before what it left unfinished is taken as printed
+        private const int ReadTimeout = 300;
 
         public byte Protocol;
         public bool PaperOut;
@@ -93,7 +95,7 @@ namespace PrinterStandIn
                     {
                         if (before != null)
                         {
-                            before.Join(300);
+                            before.Join(ReadTimeout);
                         }
                         Serve(client.GetStream());
                     });
@@ -119,7 +121,7 @@ namespace PrinterStandIn
             Session session = new Session { Stream = stream };
             List<byte> pending = new List<byte>();
             byte[] buffer = new byte[65536];
-            stream.ReadTimeout = 300;
+            stream.ReadTimeout = ReadTimeout;
             while (true)
             {
                 int n;
